@@ -19,13 +19,13 @@ namespace com.zenmera.highlord
                                     // The header is (field << 3) | wire type, so field 1 as a
                                     // varint is 0x08. For example, gid 300 is written as 0x08 0xAC
                                     // 0x02.
-                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
                     }
         if (__pb__this.typeSpecified)
         {
             int field_value_int32 = __pb__this.type;
-                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
                     }
         if (__pb__this.nameIdSpecified)
@@ -52,7 +52,7 @@ namespace com.zenmera.highlord
         if (__pb__this.staminaCostSpecified)
         {
             int field_value_int32 = __pb__this.staminaCost;
-                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
                     }
         if (__pb__this.descriptionIdSpecified)
@@ -67,7 +67,7 @@ namespace com.zenmera.highlord
         if (__pb__this.heroIdSpecified)
         {
             int field_value_int32 = __pb__this.heroId;
-                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
                     }
 
@@ -94,7 +94,7 @@ namespace com.zenmera.highlord
       if (__pb__this.belongSpecified)
         {
             int field_value_int32 = __pb__this.belong;
-                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
                     }
         if (__pb__this.textIdSpecified)
@@ -315,7 +315,7 @@ namespace com.zenmera.highlord
     {
       // The field 1 header is written before the value is checked. A value with no mapping
       // therefore throws after the header has already gone into dest.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                                                 if (config.PBRaidConf.PBRaidType.Scene == __pb__this)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
@@ -376,7 +376,7 @@ namespace com.zenmera.highlord
                 if (__pb__this.gidSpecified)
         {
             int field_value_int32 = __pb__this.gid;
-                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
                     }
 
@@ -388,7 +388,7 @@ namespace com.zenmera.highlord
       global::System.Collections.Generic.IEnumerable<int> tmp =__pb__this.constrainData;
         foreach (int val in tmp)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 
           int field_value_int32 = val;
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
@@ -400,7 +400,7 @@ namespace com.zenmera.highlord
       global::System.Collections.Generic.IEnumerable<int> tmp =__pb__this.rewardInfo;
         foreach (int val in tmp)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 
           int field_value_int32 = val;
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
@@ -410,13 +410,13 @@ namespace com.zenmera.highlord
         if (__pb__this.minUserLevelSpecified)
         {
             int field_value_int32 = __pb__this.minUserLevel;
-                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
                     }
         if (__pb__this.difficultySpecified)
         {
             int field_value_int32 = __pb__this.difficulty;
-                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
                     }
         if (__pb__this.sceneSpecified)
@@ -431,7 +431,7 @@ namespace com.zenmera.highlord
         if (__pb__this.sceneColorSpecified)
         {
             int field_value_int32 = __pb__this.sceneColor;
-                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
                     }
         // Floats use Fixed32, so each takes exactly 4 bytes after the header, whatever its value.
@@ -466,19 +466,19 @@ namespace com.zenmera.highlord
       if (__pb__this.playerExpSpecified)
         {
             int field_value_int32 = __pb__this.playerExp;
-                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
                     }
         if (__pb__this.heroExpSpecified)
         {
             int field_value_int32 = __pb__this.heroExp;
-                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
                     }
         if (__pb__this.wallHpSpecified)
         {
             int field_value_int32 = __pb__this.wallHp;
-                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
                     }
         if (__pb__this.monsterIconSpecified)
@@ -504,7 +504,7 @@ namespace com.zenmera.highlord
         if (__pb__this.sceneDirectionSpecified)
         {
             int field_value_int32 = __pb__this.sceneDirection;
-                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
                     }
 
@@ -513,7 +513,7 @@ namespace com.zenmera.highlord
       global::System.Collections.Generic.IEnumerable<int> tmp =__pb__this.fogColors;
         foreach (int val in tmp)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
 
           int field_value_int32 = val;
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
@@ -537,7 +537,7 @@ namespace com.zenmera.highlord
       global::System.Collections.Generic.IEnumerable<int> tmp =__pb__this.sceneLights;
         foreach (int val in tmp)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
 
           int field_value_int32 = val;
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
@@ -548,31 +548,31 @@ namespace com.zenmera.highlord
       if (__pb__this.artIdSpecified)
         {
             int field_value_int32 = __pb__this.artId;
-                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, dest);
+                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
                     }
         if (__pb__this.specialEffectIdSpecified)
         {
             int field_value_int32 = __pb__this.specialEffectId;
-                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, dest);
+                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
                     }
         if (__pb__this.specialEffectLevelSpecified)
         {
             int field_value_int32 = __pb__this.specialEffectLevel;
-                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Varint, dest);
+                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
                     }
         if (__pb__this.numberSpecified)
         {
             int field_value_int32 = __pb__this.number;
-                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Varint, dest);
+                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
                     }
         if (__pb__this.scoreSpecified)
         {
             int field_value_int32 = __pb__this.score;
-                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Varint, dest);
+                                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
                     }
 
@@ -583,7 +583,7 @@ namespace com.zenmera.highlord
       global::System.Collections.Generic.IEnumerable<int> tmp =__pb__this.showNpc;
         foreach (int val in tmp)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, dest);
 
           int field_value_int32 = val;
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
@@ -595,7 +595,7 @@ namespace com.zenmera.highlord
       global::System.Collections.Generic.IEnumerable<int> tmp =__pb__this.opponentInfo;
         foreach (int val in tmp)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Variant, dest);
 
           int field_value_int32 = val;
                     global::ProtoBuf.ProtoWriter.WriteInt32(field_value_int32, dest);
@@ -622,6 +622,230 @@ namespace com.zenmera.highlord
         // This writes unknown fields captured while reading, after all the known ones, so they are
         // preserved through a round trip.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(__pb__this, dest);
+    }
+    
+    /// <summary>
+    /// The mirror of the writer above. Scalars set their Specified flags, the int lists take the
+    /// packed and the unpacked form, and fields without a case, such as 5 or 21, are kept as
+    /// extension data.
+    /// </summary>
+    public static config.PBRaidLevelConf Read(config.PBRaidLevelConf __pb__this, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0)
+        {
+            // Every field, known or not, needs the instance, so it is created before the switch.
+            if (__pb__this == null)
+            {
+                __pb__this = new config.PBRaidLevelConf();
+                global::ProtoBuf.ProtoReader.NoteObject(__pb__this, source);
+            }
+            switch(num)
+            {
+                case 1: {
+                    int var = source.ReadInt32();
+                    __pb__this.gid = var;
+                    __pb__this.gidSpecified = true;
+                    continue;
+                }
+                case 2: {
+                    ReadInt32List(__pb__this.constrainData, source);
+                    continue;
+                }
+                case 3: {
+                    ReadInt32List(__pb__this.rewardInfo, source);
+                    continue;
+                }
+                case 4: {
+                    int var = source.ReadInt32();
+                    __pb__this.minUserLevel = var;
+                    __pb__this.minUserLevelSpecified = true;
+                    continue;
+                }
+                case 6: {
+                    int var = source.ReadInt32();
+                    __pb__this.difficulty = var;
+                    __pb__this.difficultySpecified = true;
+                    continue;
+                }
+                case 7: {
+                    string var = source.ReadString();
+                    if(var != null )
+                        __pb__this.scene = var;
+                    __pb__this.sceneSpecified = true;
+                    continue;
+                }
+                case 8: {
+                    int var = source.ReadInt32();
+                    __pb__this.sceneColor = var;
+                    __pb__this.sceneColorSpecified = true;
+                    continue;
+                }
+                case 9: {
+                    float var = source.ReadSingle();
+                    __pb__this.revisionAtk = var;
+                    __pb__this.revisionAtkSpecified = true;
+                    continue;
+                }
+                case 10: {
+                    float var = source.ReadSingle();
+                    __pb__this.revisionHp = var;
+                    __pb__this.revisionHpSpecified = true;
+                    continue;
+                }
+                case 11: {
+                    global::System.Collections.Generic.List<config.PBConfReward> list = __pb__this.reward;
+                    if (list == null) list = new global::System.Collections.Generic.List<config.PBConfReward>();
+                    int fieldNumber = source.FieldNumber;
+                    do {
+                        global::ProtoBuf.SubItemToken __pb_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        config.PBConfReward var = Read((config.PBConfReward)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(__pb_token, source);
+                        list.Add(var);
+                    } while(source.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case 12: {
+                    int var = source.ReadInt32();
+                    __pb__this.playerExp = var;
+                    __pb__this.playerExpSpecified = true;
+                    continue;
+                }
+                case 13: {
+                    int var = source.ReadInt32();
+                    __pb__this.heroExp = var;
+                    __pb__this.heroExpSpecified = true;
+                    continue;
+                }
+                case 14: {
+                    int var = source.ReadInt32();
+                    __pb__this.wallHp = var;
+                    __pb__this.wallHpSpecified = true;
+                    continue;
+                }
+                case 15: {
+                    string var = source.ReadString();
+                    if(var != null )
+                        __pb__this.monsterIcon = var;
+                    __pb__this.monsterIconSpecified = true;
+                    continue;
+                }
+                case 16: {
+                    string var = source.ReadString();
+                    if(var != null )
+                        __pb__this.monsterName = var;
+                    __pb__this.monsterNameSpecified = true;
+                    continue;
+                }
+                case 17: {
+                    int var = source.ReadInt32();
+                    __pb__this.sceneDirection = var;
+                    __pb__this.sceneDirectionSpecified = true;
+                    continue;
+                }
+                case 18: {
+                    ReadInt32List(__pb__this.fogColors, source);
+                    continue;
+                }
+                case 19: {
+                    float var = source.ReadSingle();
+                    __pb__this.fogStart = var;
+                    __pb__this.fogStartSpecified = true;
+                    continue;
+                }
+                case 20: {
+                    float var = source.ReadSingle();
+                    __pb__this.fogEnd = var;
+                    __pb__this.fogEndSpecified = true;
+                    continue;
+                }
+                case 22: {
+                    ReadInt32List(__pb__this.sceneLights, source);
+                    continue;
+                }
+                case 30: {
+                    int var = source.ReadInt32();
+                    __pb__this.artId = var;
+                    __pb__this.artIdSpecified = true;
+                    continue;
+                }
+                case 31: {
+                    int var = source.ReadInt32();
+                    __pb__this.specialEffectId = var;
+                    __pb__this.specialEffectIdSpecified = true;
+                    continue;
+                }
+                case 32: {
+                    int var = source.ReadInt32();
+                    __pb__this.specialEffectLevel = var;
+                    __pb__this.specialEffectLevelSpecified = true;
+                    continue;
+                }
+                case 33: {
+                    int var = source.ReadInt32();
+                    __pb__this.number = var;
+                    __pb__this.numberSpecified = true;
+                    continue;
+                }
+                case 34: {
+                    int var = source.ReadInt32();
+                    __pb__this.score = var;
+                    __pb__this.scoreSpecified = true;
+                    continue;
+                }
+                case 35: {
+                    ReadInt32List(__pb__this.showNpc, source);
+                    continue;
+                }
+                case 36: {
+                    ReadInt32List(__pb__this.opponentInfo, source);
+                    continue;
+                }
+                case 37: {
+                    string var = source.ReadString();
+                    if(var != null )
+                        __pb__this.levelText = var;
+                    __pb__this.levelTextSpecified = true;
+                    continue;
+                }
+                case 38: {
+                    string var = source.ReadString();
+                    if(var != null )
+                        __pb__this.levelIcon = var;
+                    __pb__this.levelIconSpecified = true;
+                    continue;
+                }
+            }
+            source.AppendExtensionData(__pb__this);
+        }
+        if (__pb__this == null)
+        {
+            __pb__this = new config.PBRaidLevelConf();
+            global::ProtoBuf.ProtoReader.NoteObject(__pb__this, source);
+        }
+        return __pb__this;
+    }
+    
+    /// <summary>
+    /// Adds one run of a repeated int field to list. A length-delimited wire type is one packed
+    /// block of varints; otherwise every adjacent entry of the same field is read.
+    /// </summary>
+    private static void ReadInt32List(global::System.Collections.Generic.List<int> list, global::ProtoBuf.ProtoReader source)
+    {
+        if (list == null) list = new global::System.Collections.Generic.List<int>();
+        if (source.WireType == global::ProtoBuf.WireType.String)
+        {
+            global::ProtoBuf.SubItemToken __pb_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) list.Add(source.ReadInt32());
+            global::ProtoBuf.ProtoReader.EndSubItem(__pb_token, source);
+        }
+        else
+        {
+            int fieldNumber = source.FieldNumber;
+            do {
+                list.Add(source.ReadInt32());
+            } while(source.TryReadFieldHeader(fieldNumber));
+        }
     }
   }
   

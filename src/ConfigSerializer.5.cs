@@ -6,6 +6,40 @@ namespace com.zenmera.highlord
 {
     public sealed partial class ConfigSerializer : TypeModel {
         /// <summary>
+        /// Writes a PBSkillEffectConf. No field of it is known here, so only the extension data kept
+        /// by Read is emitted.
+        /// </summary>
+        public static void Write(global::config.PBSkillEffectConf __pbf__instance, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (__pbf__instance.GetType() != typeof(global::config.PBSkillEffectConf)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.PBSkillEffectConf), __pbf__instance.GetType()); }
+            ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)__pbf__instance, writer);
+        }
+        /// <summary>
+        /// Merges fields into the given instance, or into a new one when it is null. Every field goes
+        /// to extension data.
+        /// </summary>
+        public static global::config.PBSkillEffectConf Read(global::config.PBSkillEffectConf __pbf__instance, global::ProtoBuf.ProtoReader reader)
+        {
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                if( __pbf__instance == null )
+                {
+                    global::config.PBSkillEffectConf __pbf____pbfnull_instance = new global::config.PBSkillEffectConf{};
+                    global::ProtoBuf.ProtoReader.NoteObject(__pbf____pbfnull_instance, reader);
+                    __pbf__instance = __pbf____pbfnull_instance;
+                }
+                reader.AppendExtensionData((global::ProtoBuf.IExtensible)__pbf__instance);
+            }
+            if( __pbf__instance == null )
+            {
+                global::config.PBSkillEffectConf __pbf____pbfnull_instance = new global::config.PBSkillEffectConf{};
+                global::ProtoBuf.ProtoReader.NoteObject(__pbf____pbfnull_instance, reader);
+                __pbf__instance = __pbf____pbfnull_instance;
+            }
+            return __pbf__instance;
+        }
+        /// <summary>
         /// Writes an A. This writer has no known fields for A, so only extension data kept from an
         /// earlier read is emitted. An A built in code writes as an empty message.
         /// </summary>

@@ -10,13 +10,13 @@ namespace com.zenmera.highlord
 			/// Writes a PBSkillLevelCost: field 1 (id), then the repeated fields 2 to 4, then any
 			/// unknown fields kept from an earlier read.
 			/// </summary>
-			public static void Write(com.zenmera.highlord.config.PBSkillLevelCost obj, ProtoWriter writer)
+			public static void Write(config.PBSkillLevelCost obj, ProtoWriter writer)
 		{
-			var typedObj = ((com.zenmera.highlord.config.PBSkillLevelCost)(((object)(obj))));
+			var typedObj = ((config.PBSkillLevelCost)(((object)(obj))));
 			// Only an exact type match is written. A subclass instance is rejected rather than
 			// written as the base type. A null obj throws here, because GetType is called on it.
-			if (obj.GetType() != typeof(com.zenmera.highlord.config.PBSkillLevelCost))
-				TypeModel.ThrowUnexpectedSubtype(typeof(com.zenmera.highlord.config.PBSkillLevelCost), obj.GetType());
+			if (obj.GetType() != typeof(config.PBSkillLevelCost))
+				TypeModel.ThrowUnexpectedSubtype(typeof(config.PBSkillLevelCost), obj.GetType());
 			// The Specified flag decides whether the field is present, not the value. An id of 0
 			// with the flag set is still written. An unset id is left out, so a reader sees it as
 			// absent.
@@ -76,8 +76,8 @@ namespace com.zenmera.highlord
 		/// sub-message. obj may be null. An instance is then created at the first field and
 		/// registered with the reader through NoteObject.
 		/// </summary>
-		public static com.zenmera.highlord.config.PBSkillLevelCost Read(
-		    com.zenmera.highlord.config.PBSkillLevelCost obj, 
+		public static config.PBSkillLevelCost Read(
+		    config.PBSkillLevelCost obj, 
 		    ProtoReader reader)
 		{
 			int num;
@@ -88,14 +88,14 @@ namespace com.zenmera.highlord
 				
 				case 1:
 					if (obj == null)
-						ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelCost(), reader);
+						ProtoReader.NoteObject(obj = new config.PBSkillLevelCost(), reader);
 					// If field 1 appears more than once, the last value wins.
 					obj.id = (int)reader.ReadInt32();
 					obj.idSpecified = true;
 					continue;
 					
 				case 2:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelCost(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelCost(), reader);
 					var parent2 = (global::System.Collections.Generic.List<int>)(obj.costGold);
 					if (parent2 == null)
 					{
@@ -129,7 +129,7 @@ namespace com.zenmera.highlord
 					continue;
 					
 				case 3:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelCost(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelCost(), reader);
 					var parent3 = (global::System.Collections.Generic.List<int>)(obj.costItemCount);
 					if (parent3 == null)
 					{
@@ -156,7 +156,7 @@ namespace com.zenmera.highlord
 					continue;
 					
 				case 4:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelCost(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelCost(), reader);
 					var parent4 = (global::System.Collections.Generic.List<int>)(obj.heroLevel);
 					if (parent4 == null)
 					{
@@ -186,11 +186,11 @@ namespace com.zenmera.highlord
 				// Only field numbers the switch does not handle reach this point, because every
 				// case ends with continue. The raw field is stored in the object's extension data
 				// instead of being dropped.
-				if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelCost(), reader);
+				if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelCost(), reader);
 				reader.AppendExtensionData((ProtoBuf.IExtensible)(obj));
 			}
 			// Input with no fields still yields a new, empty instance, never null.
-			if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelCost(), reader);
+			if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelCost(), reader);
 			return obj;
 		}
 	
@@ -198,8 +198,8 @@ namespace com.zenmera.highlord
 		/// Reads a PBSkillLevelConf with the same pattern. Field numbers jump from 16 to 32, so
 		/// fields 17 to 31 go to extension data.
 		/// </summary>
-		public static com.zenmera.highlord.config.PBSkillLevelConf Read(
-		    com.zenmera.highlord.config.PBSkillLevelConf obj, 
+		public static config.PBSkillLevelConf Read(
+		    config.PBSkillLevelConf obj, 
 		    ProtoReader reader)
 		{
 			int num;
@@ -209,25 +209,25 @@ namespace com.zenmera.highlord
 				{
 				
 				case 1:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 					float __fieldValue1_0 = (float)reader.ReadSingle();
 					obj.initialCD = __fieldValue1_0;
 					obj.initialCDSpecified = true;
 					continue;
 				
 				case 2:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 					int __fieldValue2_1 = (int)reader.ReadInt32();
 					obj.extraShoot_X10000 = __fieldValue2_1;
 					obj.extraShoot_X10000Specified = true;
 					continue;
 				
 				case 3:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
-					var parent3 = (global::System.Collections.Generic.List<com.zenmera.highlord.config.PBSkillEffectConf>)(obj.effects);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
+					var parent3 = (global::System.Collections.Generic.List<config.PBSkillEffectConf>)(obj.effects);
 					if (parent3 == null)
 					{
-						parent3 = new global::System.Collections.Generic.List<com.zenmera.highlord.config.PBSkillEffectConf>();
+						parent3 = new global::System.Collections.Generic.List<config.PBSkillEffectConf>();
 					}
 					// Each effect is its own length-delimited sub-message. Consecutive field-3
 					// entries are read in one loop. Each entry is parsed into a fresh instance,
@@ -239,98 +239,98 @@ namespace com.zenmera.highlord
 						// length. EndSubItem must follow the nested Read, or the outer loop
 						// resumes at the wrong position.
 						var subItemToken3 = ProtoReader.StartSubItem(reader);
-						var newItem3 = Read((com.zenmera.highlord.config.PBSkillEffectConf)null, reader); ProtoReader.EndSubItem(subItemToken3, reader);
+						var newItem3 = Read((config.PBSkillEffectConf)null, reader); ProtoReader.EndSubItem(subItemToken3, reader);
 						parent3.Add(newItem3);
 					}
 					while (reader.TryReadFieldHeader(tmp3));
 					continue;
 	
 				case 4:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 					int __fieldValue4_2 = (int)reader.ReadInt32();
 					obj.attackRate_X10000 = __fieldValue4_2;
 					obj.attackRate_X10000Specified = true;
 					continue;
 				
 				case 5:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 					int __fieldValue5_3 = (int)reader.ReadInt32();
 					obj.apRate_X10000 = __fieldValue5_3;
 					obj.apRate_X10000Specified = true;
 					continue;
 				
 				case 6:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 					int __fieldValue6_4 = (int)reader.ReadInt32();
 					obj.extraDamageInt = __fieldValue6_4;
 					obj.extraDamageIntSpecified = true;
 					continue;
 				
 				case 7:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 					int __fieldValue7_5 = (int)reader.ReadInt32();
 					obj.autoSpellType = __fieldValue7_5;
 					obj.autoSpellTypeSpecified = true;
 					continue;
 				
 				case 8:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 					int __fieldValue8_6 = (int)reader.ReadInt32();
 					obj.autoSpellLevel = __fieldValue8_6;
 					obj.autoSpellLevelSpecified = true;
 					continue;
 				
 				case 9:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 					float __fieldValue9_7 = (float)reader.ReadSingle();
 					obj.autoSpellDuration = __fieldValue9_7;
 					obj.autoSpellDurationSpecified = true;
 					continue;
 				
 				case 10:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 					float __fieldValue10_8 = (float)reader.ReadSingle();
 					obj.autoSpellDelay = __fieldValue10_8;
 					obj.autoSpellDelaySpecified = true;
 					continue;
 				
 				case 11:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 					int __fieldValue11_9 = (int)reader.ReadInt32();
 					obj.field0Int = __fieldValue11_9;
 					obj.field0IntSpecified = true;
 					continue;
 				
 				case 12:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 					int __fieldValue12_10 = (int)reader.ReadInt32();
 					obj.field1Int = __fieldValue12_10;
 					obj.field1IntSpecified = true;
 					continue;
 				
 				case 13:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 					int __fieldValue13_11 = (int)reader.ReadInt32();
 					obj.field2Int = __fieldValue13_11;
 					obj.field2IntSpecified = true;
 					continue;
 				
 				case 14:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 					float __fieldValue14_12 = (float)reader.ReadSingle();
 					obj.field0 = __fieldValue14_12;
 					obj.field0Specified = true;
 					continue;
 				
 				case 15:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 					float __fieldValue15_13 = (float)reader.ReadSingle();
 					obj.field1 = __fieldValue15_13;
 					obj.field1Specified = true;
 					continue;
 				
 				case 16:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 					float __fieldValue16_14 = (float)reader.ReadSingle();
 					obj.field2 = __fieldValue16_14;
 					obj.field2Specified = true;
@@ -339,38 +339,38 @@ namespace com.zenmera.highlord
 				// From field 16 upward the tag needs two bytes. Field 32 as Fixed32 is (32 << 3) |
 				// 5 = 261, a two-byte varint. Field 15 gives 125, which fits in one byte.
 				case 32:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 					float __fieldValue32_15 = (float)reader.ReadSingle();
 					obj.field3 = __fieldValue32_15;
 					obj.field3Specified = true;
 					continue;
 				
 				case 33:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 					float __fieldValue33_16 = (float)reader.ReadSingle();
 					obj.field4 = __fieldValue33_16;
 					obj.field4Specified = true;
 					continue;
 				
 				case 34:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 					float __fieldValue34_17 = (float)reader.ReadSingle();
 					obj.field5 = __fieldValue34_17;
 					obj.field5Specified = true;
 					continue;
 				
 				case 35:
-					if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 					float __fieldValue35_18 = (float)reader.ReadSingle();
 					obj.field6 = __fieldValue35_18;
 					obj.field6Specified = true;
 					continue;
 						
 				}
-				if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+				if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 				reader.AppendExtensionData((ProtoBuf.IExtensible)(obj));
 			}
-			if (obj == null) ProtoReader.NoteObject(obj = new com.zenmera.highlord.config.PBSkillLevelConf(), reader);
+			if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 			return obj;
 		}
 	

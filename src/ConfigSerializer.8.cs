@@ -22,7 +22,7 @@ namespace com.zenmera.highlord
                 // The field is written whenever the flag is set, zero included. As a varint, level
                 // 5 encodes as 0x08 0x05. A negative int32 is sign-extended and takes 10 bytes.
                 int level = value.level;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(level, writer);
             }
             // rewards
@@ -99,7 +99,7 @@ namespace com.zenmera.highlord
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Passing null makes the nested Read create a new element for every entry,
                         // so list items never share an instance.
-                        config.PBConfReward item = Read(null, reader);
+                        config.PBConfReward item = Read((config.PBConfReward)null, reader);
                         ProtoReader.EndSubItem(token, reader);
                         target.Add(item);
                     } while (reader.TryReadFieldHeader(fieldNumber));
@@ -137,7 +137,7 @@ namespace com.zenmera.highlord
             if (value.gidSpecified)
             {
                 int gid = value.gid;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(gid, writer);
             }
             // desc
@@ -158,7 +158,7 @@ namespace com.zenmera.highlord
             if (value.buildingIdSpecified)
             {
                 int buildingId = value.buildingId;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(buildingId, writer);
             }
             // levelConf
@@ -244,7 +244,7 @@ namespace com.zenmera.highlord
                     {
                         List<config.PBTechLevelConf> target = list;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        config.PBTechLevelConf item = Read(null, reader);
+                        config.PBTechLevelConf item = Read((config.PBTechLevelConf)null, reader);
                         ProtoReader.EndSubItem(token, reader);
                         target.Add(item);
                     } while (reader.TryReadFieldHeader(fieldNumber));
@@ -297,7 +297,7 @@ namespace com.zenmera.highlord
             if (value.levelSpecified)
             {
                 int level = value.level;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(level, writer);
             }
             ProtoWriter.AppendExtensionData(value, writer);
@@ -368,7 +368,7 @@ namespace com.zenmera.highlord
         public static void Write(config.PBTriggerType value, ProtoWriter writer)
         {
             // The header for field 1 is always written before the value, whatever the value is.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Members are mapped to wire values 0, 1 and 2 one by one. Any other value, such as an
             // integer cast to the enum, throws from ThrowEnumException instead of being written.
             if (value == config.PBTriggerType.CombatStartTime)
@@ -437,35 +437,35 @@ namespace com.zenmera.highlord
             if (value.levelSpecified)
             {
                 int level = value.level;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(level, writer);
             }
             // cityLevel
             if (value.cityLevelSpecified)
             {
                 int cityLevel = value.cityLevel;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(cityLevel, writer);
             }
             // population
             if (value.populationSpecified)
             {
                 int population = value.population;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(population, writer);
             }
             // mojo
             if (value.mojoSpecified)
             {
                 int mojo = value.mojo;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(mojo, writer);
             }
             // gold
             if (value.goldSpecified)
             {
                 int gold = value.gold;
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(gold, writer);
             }
             // initSoldier
@@ -494,7 +494,7 @@ namespace com.zenmera.highlord
                     int skill = skillEnumerator.Current;
                     // Field 7 is written unpacked. Each skill gets its own header byte, (7 << 3) |
                     // 0 = 0x38, so three skills take three headers.
-                    ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(skill, writer);
                 }
             }
@@ -586,7 +586,7 @@ namespace com.zenmera.highlord
                     {
                         List<config.PBConfReward> target = soldiers;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        config.PBConfReward item = Read(null, reader);
+                        config.PBConfReward item = Read((config.PBConfReward)null, reader);
                         ProtoReader.EndSubItem(token, reader);
                         target.Add(item);
                     } while (reader.TryReadFieldHeader(fieldNumber));
@@ -619,7 +619,7 @@ namespace com.zenmera.highlord
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // For a packed block, varints are read until the length prefix taken by
                         // StartSubItem is used up.
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             skills.Add(reader.ReadInt32());
                         ProtoReader.EndSubItem(token, reader);
                     }
@@ -653,98 +653,98 @@ namespace com.zenmera.highlord
             if (value.userLevelSpecified)
             {
                 int userLevel = value.userLevel;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(userLevel, writer);
             }
             // xp
             if (value.xpSpecified)
             {
                 int xp = value.xp;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(xp, writer);
             }
             // stamina
             if (value.staminaSpecified)
             {
                 int stamina = value.stamina;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(stamina, writer);
             }
             // battleRightTopX
             if (value.battleRightTopXSpecified)
             {
                 int battleRightTopX = value.battleRightTopX;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(battleRightTopX, writer);
             }
             // battleRightTopY
             if (value.battleRightTopYSpecified)
             {
                 int battleRightTopY = value.battleRightTopY;
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(battleRightTopY, writer);
             }
             // battleLeftDownX
             if (value.battleLeftDownXSpecified)
             {
                 int battleLeftDownX = value.battleLeftDownX;
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(battleLeftDownX, writer);
             }
             // battleLeftDownY
             if (value.battleLeftDownYSpecified)
             {
                 int battleLeftDownY = value.battleLeftDownY;
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(battleLeftDownY, writer);
             }
             // activeCount
             if (value.activeCountSpecified)
             {
                 int activeCount = value.activeCount;
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(activeCount, writer);
             }
             // battleCount
             if (value.battleCountSpecified)
             {
                 int battleCount = value.battleCount;
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(battleCount, writer);
             }
             // energy
             if (value.energySpecified)
             {
                 int energy = value.energy;
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(energy, writer);
             }
             // wallHp
             if (value.wallHpSpecified)
             {
                 int wallHp = value.wallHp;
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(wallHp, writer);
             }
             // rewardStamina
             if (value.rewardStaminaSpecified)
             {
                 int rewardStamina = value.rewardStamina;
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(rewardStamina, writer);
             }
             // rewardPower
             if (value.rewardPowerSpecified)
             {
                 int rewardPower = value.rewardPower;
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(rewardPower, writer);
             }
             // canSellBuilding
             if (value.canSellBuildingSpecified)
             {
                 bool canSellBuilding = value.canSellBuilding;
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 // A bool is written as a varint of 0 or 1.
                 ProtoWriter.WriteBoolean(canSellBuilding, writer);
             }
@@ -752,14 +752,14 @@ namespace com.zenmera.highlord
             if (value.heroUpgradeLimitSpecified)
             {
                 int heroUpgradeLimit = value.heroUpgradeLimit;
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(heroUpgradeLimit, writer);
             }
             // gemLevelLimit
             if (value.gemLevelLimitSpecified)
             {
                 int gemLevelLimit = value.gemLevelLimit;
-                ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
                 // Field numbers from 16 upward need a two-byte header. For example, (16 << 3) | 0
                 // = 128 encodes as 0x80 0x01.
                 ProtoWriter.WriteInt32(gemLevelLimit, writer);
@@ -768,7 +768,7 @@ namespace com.zenmera.highlord
             if (value.equipLevelLimitSpecified)
             {
                 int equipLevelLimit = value.equipLevelLimit;
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(equipLevelLimit, writer);
             }
             // functionId
@@ -802,14 +802,14 @@ namespace com.zenmera.highlord
             if (value.runeCountSpecified)
             {
                 int runeCount = value.runeCount;
-                ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(runeCount, writer);
             }
             // goldenTouchBase
             if (value.goldenTouchBaseSpecified)
             {
                 int goldenTouchBase = value.goldenTouchBase;
-                ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(goldenTouchBase, writer);
             }
             ProtoWriter.AppendExtensionData(value, writer);

@@ -5,6 +5,41 @@ using System.Collections.Generic;
 namespace com.zenmera.highlord {
   public sealed partial class ConfigSerializer : TypeModel {
     /// <summary>
+    /// Writes a PBConfReward. No field of it is known here, so only the fields that Read kept as
+    /// extension data are written back.
+    /// </summary>
+    public static void Write(config.PBConfReward value, ProtoBuf.ProtoWriter dest)
+    {
+          if(value.GetType() != typeof(config.PBConfReward))
+            TypeModel.ThrowUnexpectedSubtype(typeof(config.PBConfReward), value.GetType());
+          ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+    }
+    
+    /// <summary>
+    /// Reads a PBConfReward, keeping every field as extension data. An empty message still yields
+    /// a new object, never null.
+    /// </summary>
+    public static config.PBConfReward Read(config.PBConfReward value, ProtoBuf.ProtoReader source)
+    {
+              int num;
+              while ((num = source.ReadFieldHeader()) > 0)
+              {
+                  if(value == null)
+                  {
+                      value = new config.PBConfReward();
+                      ProtoBuf.ProtoReader.NoteObject(value, source);
+                  }
+                  source.AppendExtensionData(value);
+              }
+              if(value == null)
+              {
+            value = new config.PBConfReward();
+            ProtoBuf.ProtoReader.NoteObject(value, source);
+              }
+          return value;
+    }
+    
+    /// <summary>
     /// Maps an enum's wire number back to a PBConfItemType member. Any number without a case throws
     /// instead of being kept as a raw integer.
     /// </summary>
