@@ -426,6 +426,45 @@ namespace com.zenmera.highlord
 		}
 	
 		/// <summary>
+		/// Reads a PBSkillNewLevelCost with the same pattern as PBSkillLevelCost: levelUpType in
+		/// field 1, and the three int lists, packed or not, in fields 2 to 4.
+		/// </summary>
+		public static config.PBSkillNewLevelCost Read(
+		    config.PBSkillNewLevelCost obj, 
+		    ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelCost(), reader);
+				switch (num)
+				{
+				
+				case 1:
+					obj.levelUpType = (int)reader.ReadInt32();
+					obj.levelUpTypeSpecified = true;
+					continue;
+					
+				case 2:
+					ReadInt32List(obj.costGold, reader);
+					continue;
+					
+				case 3:
+					ReadInt32List(obj.costItemCount, reader);
+					continue;
+					
+				case 4:
+					ReadInt32List(obj.powerScore, reader);
+					continue;
+						
+				}
+				reader.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+			}
+			if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelCost(), reader);
+			return obj;
+		}
+	
+		/// <summary>
 		/// Writes a PBSkillNewLevelConf in ascending field order: effects as field 1, integers in
 		/// fields 2 to 10, floats in fields 11 to 18, then kept unknown fields.
 		/// </summary>

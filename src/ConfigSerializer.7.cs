@@ -7,6 +7,25 @@ namespace com.zenmera.highlord
   public sealed partial class ConfigSerializer : ProtoBuf.Meta.TypeModel
   {
     /// <summary>
+    /// Writes its own field-1 header, then Mall as 1 and NewPlay as 2, mirroring Read below.
+    /// </summary>
+    public static void Write(config.PBStoreConf.PBConfStorePageType instance, ProtoBuf.ProtoWriter writer)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+      switch (instance)
+      {
+        case global::config.PBStoreConf.PBConfStorePageType.kPBConfStorePageTypeMall: 
+          ProtoBuf.ProtoWriter.WriteInt32(1, writer); 
+          break;
+        case global::config.PBStoreConf.PBConfStorePageType.kPBConfStorePageTypeNewPlay: 
+          ProtoBuf.ProtoWriter.WriteInt32(2, writer); 
+          break;
+        default: 
+          ProtoBuf.ProtoWriter.ThrowEnumException(writer, instance); 
+          break;
+      }
+    }
+    /// <summary>
     /// Overload picked by the type of the first argument, whose value is ignored. Only wire values
     /// 1 and 2 map to a member, so 0 is rejected like any other unknown number.
     /// </summary>

@@ -814,5 +814,189 @@ namespace com.zenmera.highlord
             }
             ProtoWriter.AppendExtensionData(value, writer);
         }
+        /// <summary>
+        /// Reads the fields that Write writes, setting each Specified flag. Any other field is kept
+        /// as extension data.
+        /// </summary>
+        public static config.PBUserLevelConf Read(config.PBUserLevelConf value, ProtoReader reader)
+        {
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
+            {
+                if (value == null)
+                {
+                    config.PBUserLevelConf created = new config.PBUserLevelConf();
+                    ProtoReader.NoteObject(created, reader);
+                    value = created;
+                }
+                if (field == 1)
+                {
+                    int userLevel = reader.ReadInt32();
+                    value.userLevel = userLevel;
+                    value.userLevelSpecified = true;
+                    continue;
+                }
+                if (field == 2)
+                {
+                    int xp = reader.ReadInt32();
+                    value.xp = xp;
+                    value.xpSpecified = true;
+                    continue;
+                }
+                if (field == 3)
+                {
+                    int stamina = reader.ReadInt32();
+                    value.stamina = stamina;
+                    value.staminaSpecified = true;
+                    continue;
+                }
+                if (field == 4)
+                {
+                    int battleRightTopX = reader.ReadInt32();
+                    value.battleRightTopX = battleRightTopX;
+                    value.battleRightTopXSpecified = true;
+                    continue;
+                }
+                if (field == 5)
+                {
+                    int battleRightTopY = reader.ReadInt32();
+                    value.battleRightTopY = battleRightTopY;
+                    value.battleRightTopYSpecified = true;
+                    continue;
+                }
+                if (field == 6)
+                {
+                    int battleLeftDownX = reader.ReadInt32();
+                    value.battleLeftDownX = battleLeftDownX;
+                    value.battleLeftDownXSpecified = true;
+                    continue;
+                }
+                if (field == 7)
+                {
+                    int battleLeftDownY = reader.ReadInt32();
+                    value.battleLeftDownY = battleLeftDownY;
+                    value.battleLeftDownYSpecified = true;
+                    continue;
+                }
+                if (field == 8)
+                {
+                    int activeCount = reader.ReadInt32();
+                    value.activeCount = activeCount;
+                    value.activeCountSpecified = true;
+                    continue;
+                }
+                if (field == 9)
+                {
+                    int battleCount = reader.ReadInt32();
+                    value.battleCount = battleCount;
+                    value.battleCountSpecified = true;
+                    continue;
+                }
+                if (field == 10)
+                {
+                    int energy = reader.ReadInt32();
+                    value.energy = energy;
+                    value.energySpecified = true;
+                    continue;
+                }
+                if (field == 11)
+                {
+                    int wallHp = reader.ReadInt32();
+                    value.wallHp = wallHp;
+                    value.wallHpSpecified = true;
+                    continue;
+                }
+                if (field == 12)
+                {
+                    int rewardStamina = reader.ReadInt32();
+                    value.rewardStamina = rewardStamina;
+                    value.rewardStaminaSpecified = true;
+                    continue;
+                }
+                if (field == 13)
+                {
+                    int rewardPower = reader.ReadInt32();
+                    value.rewardPower = rewardPower;
+                    value.rewardPowerSpecified = true;
+                    continue;
+                }
+                if (field == 14)
+                {
+                    bool canSellBuilding = reader.ReadBoolean();
+                    value.canSellBuilding = canSellBuilding;
+                    value.canSellBuildingSpecified = true;
+                    continue;
+                }
+                if (field == 15)
+                {
+                    int heroUpgradeLimit = reader.ReadInt32();
+                    value.heroUpgradeLimit = heroUpgradeLimit;
+                    value.heroUpgradeLimitSpecified = true;
+                    continue;
+                }
+                if (field == 16)
+                {
+                    int gemLevelLimit = reader.ReadInt32();
+                    value.gemLevelLimit = gemLevelLimit;
+                    value.gemLevelLimitSpecified = true;
+                    continue;
+                }
+                if (field == 17)
+                {
+                    int equipLevelLimit = reader.ReadInt32();
+                    value.equipLevelLimit = equipLevelLimit;
+                    value.equipLevelLimitSpecified = true;
+                    continue;
+                }
+                if (field == 18)
+                {
+                    string functionId = reader.ReadString();
+                    if (functionId != null)
+                    {
+                        value.functionId = functionId;
+                    }
+                    value.functionIdSpecified = true;
+                    continue;
+                }
+                if (field == 19)
+                {
+                    List<config.PBConfReward> rewards = value.levelUpRewards;
+                    if (rewards == null)
+                        rewards = new List<config.PBConfReward>();
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        List<config.PBConfReward> target = rewards;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        config.PBConfReward item = Read((config.PBConfReward)null, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        target.Add(item);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                if (field == 20)
+                {
+                    int runeCount = reader.ReadInt32();
+                    value.runeCount = runeCount;
+                    value.runeCountSpecified = true;
+                    continue;
+                }
+                if (field == 21)
+                {
+                    int goldenTouchBase = reader.ReadInt32();
+                    value.goldenTouchBase = goldenTouchBase;
+                    value.goldenTouchBaseSpecified = true;
+                    continue;
+                }
+                reader.AppendExtensionData(value);
+            }
+            if (value == null)
+            {
+                config.PBUserLevelConf empty = new config.PBUserLevelConf();
+                ProtoReader.NoteObject(empty, reader);
+                value = empty;
+            }
+            return value;
+        }
     }
 }

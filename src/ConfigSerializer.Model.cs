@@ -12,6 +12,7 @@ namespace com.zenmera.highlord
         private static readonly Entry[] entries =
         {
             Of<config.PBConfReward>(Write, Read),
+            Of<config.PBItemConf.PBConfItemType>(Write, Read),
             Of<config.PBLoopRewardConf>(Write, Read),
             Of<config.PBMistyIntanceBaseConf>(Write, Read),
             Of<config.PBMistyIntanceLevelConf>(Write, Read),
@@ -44,6 +45,8 @@ namespace com.zenmera.highlord
             Of<config.PBSkillLevelConf>(Write, Read),
             Of<config.PBSkillLevelCost>(Write, Read),
             Of<config.PBSkillNewLevelConf>(Write, Read),
+            Of<config.PBSkillNewLevelCost>(Write, Read),
+            Of<config.PBStoreConf.PBConfStorePageType>(Write, Read),
             Of<config.PBSuitConf>(Write, Read),
             Of<config.PBTargetGroup>(Write, Read),
             Of<config.PBTargetPosition>(Write, Read),
@@ -56,6 +59,7 @@ namespace com.zenmera.highlord
             Of<config.PBTechLevelConf>(Write, Read),
             Of<config.PBTriggerType>(Write, Read),
             Of<config.PBUserInitConf>(Write, Read),
+            Of<config.PBUserLevelConf>(Write, Read),
         };
 
         /// <summary>

@@ -40,6 +40,40 @@ namespace com.zenmera.highlord {
     }
     
     /// <summary>
+    /// Writes a PBConfItemType as field 1 followed by the wire number that Read maps back. Any value
+    /// without a case throws instead of being written.
+    /// </summary>
+    public static void Write(config.PBItemConf.PBConfItemType value, ProtoBuf.ProtoWriter dest)
+    {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+          switch(value)
+          {
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_VOID: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_DIAMOND: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_COUPON: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_FUNDS: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_TROPHY: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_CORPS_CONTRIBUTION: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_GACHA_COIN: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_HERO_COIN: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_HONOUR_COIN: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_SKILL_POINT: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_MEDAL: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_SOUL_STONE: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_RIDE_SOUL: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_RIDE_SKIN: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_LEVELUP_STONE: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_UNDEAD_COIN: ProtoBuf.ProtoWriter.WriteInt32(16, dest); break;
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_RIDE_REFRESHER: ProtoBuf.ProtoWriter.WriteInt32(17, dest); break;
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_HERO_CRYSTAL: ProtoBuf.ProtoWriter.WriteInt32(20, dest); break;
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_HERO_TALENT_PAGE: ProtoBuf.ProtoWriter.WriteInt32(21, dest); break;
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_HERO: ProtoBuf.ProtoWriter.WriteInt32(98, dest); break;
+            case config.PBItemConf.PBConfItemType.ITEM_CONF_TYPE_UNIT: ProtoBuf.ProtoWriter.WriteInt32(99, dest); break;
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
+          }
+    }
+    
+    /// <summary>
     /// Maps an enum's wire number back to a PBConfItemType member. Any number without a case throws
     /// instead of being kept as a raw integer.
     /// </summary>

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using com.zenmera.highlord;
 using config;
+using ProtoBuf;
 using Xunit;
 
 // One round trip per config job through new ConfigSerializer(), as a caller uses it. Each value
@@ -11,6 +12,13 @@ using Xunit;
 public class RoundTripTests
 {
     private readonly ConfigSerializer model = new ConfigSerializer();
+
+    [Fact]
+    public void ItemType()
+    {
+        AssertEnumRoundTrips<PBItemConf.PBConfItemType>();
+        Assert.Throws<ProtoException>(() => model.Deserialize(new MemoryStream(new byte[] { 0x08, 18 }), null, typeof(PBItemConf.PBConfItemType)));
+    }
 
     [Fact]
     public void LoopReward()
@@ -115,6 +123,13 @@ public class RoundTripTests
             maxLevelRange = 3000000000u, maxLevelRangeSpecified = true, levelUpType = 4, levelUpTypeSpecified = true,
             extraDamageGrowth = -5, extraDamageGrowthSpecified = true, lvBaseValue1 = 1.1f, lvBaseValue1Specified = true, lvGrowthValue4 = 18f, lvGrowthValue4Specified = true,
         });
+        AssertRoundTrip(new PBSkillNewLevelCost { levelUpType = 2, levelUpTypeSpecified = true, costGold = { 100, 200 }, costItemCount = { 1, 2, 3 }, powerScore = { 50 } });
+    }
+
+    [Fact]
+    public void StorePageType()
+    {
+        AssertEnumRoundTrips<PBStoreConf.PBConfStorePageType>();
     }
 
     [Fact]
@@ -167,9 +182,15 @@ public class RoundTripTests
     }
 
     [Fact]
-    public void UserInit()
+    public void UserInitAndLevel()
     {
         AssertRoundTrip(new PBUserInitConf { level = 1, levelSpecified = true, population = 10, populationSpecified = true, gold = 500, goldSpecified = true, initSoldier = { Reward(1), Reward(2) }, skillSet = { 3, 4 } });
+        AssertRoundTrip(new PBUserLevelConf
+        {
+            userLevel = 12, userLevelSpecified = true, xp = 4000, xpSpecified = true, battleLeftDownY = -3, battleLeftDownYSpecified = true,
+            canSellBuilding = true, canSellBuildingSpecified = true, gemLevelLimit = 16, gemLevelLimitSpecified = true,
+            functionId = "shop", functionIdSpecified = true, levelUpRewards = { Reward(1), Reward(9) }, goldenTouchBase = 21, goldenTouchBaseSpecified = true,
+        });
     }
 
     [Fact]
