@@ -694,15 +694,7 @@ namespace com.zenmera.highlord
                     continue;
                 }
                 case 11: {
-                    global::System.Collections.Generic.List<config.PBConfReward> list = __pb__this.reward;
-                    if (list == null) list = new global::System.Collections.Generic.List<config.PBConfReward>();
-                    int fieldNumber = source.FieldNumber;
-                    do {
-                        global::ProtoBuf.SubItemToken __pb_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        config.PBConfReward var = Read((config.PBConfReward)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(__pb_token, source);
-                        list.Add(var);
-                    } while(source.TryReadFieldHeader(fieldNumber));
+                    ReadRewardList(__pb__this.reward, source);
                     continue;
                 }
                 case 12: {
@@ -846,6 +838,22 @@ namespace com.zenmera.highlord
                 list.Add(source.ReadInt32());
             } while(source.TryReadFieldHeader(fieldNumber));
         }
+    }
+    
+    /// <summary>
+    /// Adds every adjacent entry of a repeated reward field to list, each read into a new
+    /// PBConfReward.
+    /// </summary>
+    private static void ReadRewardList(global::System.Collections.Generic.List<config.PBConfReward> list, global::ProtoBuf.ProtoReader source)
+    {
+        if (list == null) list = new global::System.Collections.Generic.List<config.PBConfReward>();
+        int fieldNumber = source.FieldNumber;
+        do {
+            global::ProtoBuf.SubItemToken __pb_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            config.PBConfReward var = Read((config.PBConfReward)null, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(__pb_token, source);
+            list.Add(var);
+        } while(source.TryReadFieldHeader(fieldNumber));
     }
   }
   

@@ -960,18 +960,7 @@ namespace com.zenmera.highlord
                 }
                 if (field == 19)
                 {
-                    List<config.PBConfReward> rewards = value.levelUpRewards;
-                    if (rewards == null)
-                        rewards = new List<config.PBConfReward>();
-                    int fieldNumber = reader.FieldNumber;
-                    do
-                    {
-                        List<config.PBConfReward> target = rewards;
-                        SubItemToken token = ProtoReader.StartSubItem(reader);
-                        config.PBConfReward item = Read((config.PBConfReward)null, reader);
-                        ProtoReader.EndSubItem(token, reader);
-                        target.Add(item);
-                    } while (reader.TryReadFieldHeader(fieldNumber));
+                    ReadRewardList(value.levelUpRewards, reader);
                     continue;
                 }
                 if (field == 20)
