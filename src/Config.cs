@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using ProtoBuf;
 
 // The config tables that ConfigSerializer writes and reads. Each message keeps the fields it does
-// not know as extension data through ProtoBuf.Extensible, and each list holds a list from the start
-// because the Read methods add to it without assigning it back.
+// not know as extension data through ProtoBuf.Extensible, and each list is a readonly field that
+// holds a list from the start, because the Read methods add to it without assigning it back.
 namespace config
 {
     public class PBConfReward : Extensible
@@ -60,21 +60,21 @@ namespace config
         public bool hostScoreSpecified;
         public int gestScore;
         public bool gestScoreSpecified;
-        public List<PBConfReward> rewards = new List<PBConfReward>();
+        public readonly List<PBConfReward> rewards = new List<PBConfReward>();
     }
 
     public class PBMistyIntanceLevelConf : Extensible
     {
         public int gid;
         public bool gidSpecified;
-        public List<int> showNpc = new List<int>();
+        public readonly List<int> showNpc = new List<int>();
     }
 
     public class PBMistyRankRewardConf : Extensible
     {
         public int rank;
         public bool rankSpecified;
-        public List<PBConfReward> rewards = new List<PBConfReward>();
+        public readonly List<PBConfReward> rewards = new List<PBConfReward>();
     }
 
     public class PBMistyScoreRewardConf : Extensible
@@ -83,7 +83,7 @@ namespace config
         public bool scoreSpecified;
         public int level;
         public bool levelSpecified;
-        public List<PBConfReward> rewards = new List<PBConfReward>();
+        public readonly List<PBConfReward> rewards = new List<PBConfReward>();
     }
 
     public class PBNotificationConf
@@ -135,7 +135,7 @@ namespace config
     {
         public int id;
         public bool idSpecified;
-        public List<int> powerGold = new List<int>();
+        public readonly List<int> powerGold = new List<int>();
     }
 
     public class PBPowerRankConf : Extensible
@@ -152,21 +152,21 @@ namespace config
         public bool equipLvFSpecified;
         public float starGradeF;
         public bool starGradeFSpecified;
-        public List<float> skillF = new List<float>();
+        public readonly List<float> skillF = new List<float>();
         public float gemF;
         public bool gemFSpecified;
         public float artQualityF;
         public bool artQualityFSpecified;
         public float artLvF;
         public bool artLvFSpecified;
-        public List<float> compositeF = new List<float>();
+        public readonly List<float> compositeF = new List<float>();
     }
 
     public class PBPowerRankListConf : Extensible
     {
         public int id;
         public bool idSpecified;
-        public List<int> powerRank = new List<int>();
+        public readonly List<int> powerRank = new List<int>();
     }
 
     public enum PBRace
@@ -192,7 +192,7 @@ namespace config
         public bool descriptionIdSpecified;
         public int heroId;
         public bool heroIdSpecified;
-        public List<PBRaidLevelConf> levelConfs = new List<PBRaidLevelConf>();
+        public readonly List<PBRaidLevelConf> levelConfs = new List<PBRaidLevelConf>();
         public int belong;
         public bool belongSpecified;
         public string textId;
@@ -210,8 +210,8 @@ namespace config
     {
         public int gid;
         public bool gidSpecified;
-        public List<int> constrainData = new List<int>();
-        public List<int> rewardInfo = new List<int>();
+        public readonly List<int> constrainData = new List<int>();
+        public readonly List<int> rewardInfo = new List<int>();
         public int minUserLevel;
         public bool minUserLevelSpecified;
         public int difficulty;
@@ -224,7 +224,7 @@ namespace config
         public bool revisionAtkSpecified;
         public float revisionHp;
         public bool revisionHpSpecified;
-        public List<PBConfReward> reward = new List<PBConfReward>();
+        public readonly List<PBConfReward> reward = new List<PBConfReward>();
         public int playerExp;
         public bool playerExpSpecified;
         public int heroExp;
@@ -237,12 +237,12 @@ namespace config
         public bool monsterNameSpecified;
         public int sceneDirection;
         public bool sceneDirectionSpecified;
-        public List<int> fogColors = new List<int>();
+        public readonly List<int> fogColors = new List<int>();
         public float fogStart;
         public bool fogStartSpecified;
         public float fogEnd;
         public bool fogEndSpecified;
-        public List<int> sceneLights = new List<int>();
+        public readonly List<int> sceneLights = new List<int>();
         public int artId;
         public bool artIdSpecified;
         public int specialEffectId;
@@ -253,8 +253,8 @@ namespace config
         public bool numberSpecified;
         public int score;
         public bool scoreSpecified;
-        public List<int> showNpc = new List<int>();
-        public List<int> opponentInfo = new List<int>();
+        public readonly List<int> showNpc = new List<int>();
+        public readonly List<int> opponentInfo = new List<int>();
         public string levelText;
         public bool levelTextSpecified;
         public string levelIcon;
@@ -406,7 +406,7 @@ namespace config
         public bool initialCDSpecified;
         public int extraShoot_X10000;
         public bool extraShoot_X10000Specified;
-        public List<PBSkillEffectConf> effects = new List<PBSkillEffectConf>();
+        public readonly List<PBSkillEffectConf> effects = new List<PBSkillEffectConf>();
         public int attackRate_X10000;
         public bool attackRate_X10000Specified;
         public int apRate_X10000;
@@ -447,14 +447,14 @@ namespace config
     {
         public int id;
         public bool idSpecified;
-        public List<int> costGold = new List<int>();
-        public List<int> costItemCount = new List<int>();
-        public List<int> heroLevel = new List<int>();
+        public readonly List<int> costGold = new List<int>();
+        public readonly List<int> costItemCount = new List<int>();
+        public readonly List<int> heroLevel = new List<int>();
     }
 
     public class PBSkillNewLevelConf : Extensible
     {
-        public List<PBSkillEffectConf> effects = new List<PBSkillEffectConf>();
+        public readonly List<PBSkillEffectConf> effects = new List<PBSkillEffectConf>();
         public int needUserLevel;
         public bool needUserLevelSpecified;
         public uint maxLevelRange;
@@ -495,9 +495,9 @@ namespace config
     {
         public int levelUpType;
         public bool levelUpTypeSpecified;
-        public List<int> costGold = new List<int>();
-        public List<int> costItemCount = new List<int>();
-        public List<int> powerScore = new List<int>();
+        public readonly List<int> costGold = new List<int>();
+        public readonly List<int> costItemCount = new List<int>();
+        public readonly List<int> powerScore = new List<int>();
     }
 
     public class PBStoreConf
@@ -572,8 +572,8 @@ namespace config
         public bool taskLinkSpecified;
         public bool isInit;
         public bool isInitSpecified;
-        public List<PBConfReward> rewards = new List<PBConfReward>();
-        public List<PBTaskConditionConf> conditionList = new List<PBTaskConditionConf>();
+        public readonly List<PBConfReward> rewards = new List<PBConfReward>();
+        public readonly List<PBTaskConditionConf> conditionList = new List<PBTaskConditionConf>();
         public string targetDescId;
         public bool targetDescIdSpecified;
         public string icon;
@@ -590,7 +590,7 @@ namespace config
         public bool maxDailyCountSpecified;
         public PBConfReward cost;
         public PBConfReward tenCost;
-        public List<PBConfReward> rewards = new List<PBConfReward>();
+        public readonly List<PBConfReward> rewards = new List<PBConfReward>();
 
         public enum PBConfRecruitType
         {
@@ -603,7 +603,7 @@ namespace config
     {
         public int level;
         public bool levelSpecified;
-        public List<PBConfReward> rewards = new List<PBConfReward>();
+        public readonly List<PBConfReward> rewards = new List<PBConfReward>();
     }
 
     public class PBTechConf : Extensible
@@ -614,7 +614,7 @@ namespace config
         public bool descSpecified;
         public int buildingId;
         public bool buildingIdSpecified;
-        public List<PBTechLevelConf> levelConf = new List<PBTechLevelConf>();
+        public readonly List<PBTechLevelConf> levelConf = new List<PBTechLevelConf>();
     }
 
     public class PBTechLevelConf : Extensible
@@ -646,8 +646,8 @@ namespace config
         public bool mojoSpecified;
         public int gold;
         public bool goldSpecified;
-        public List<PBConfReward> initSoldier = new List<PBConfReward>();
-        public List<int> skillSet = new List<int>();
+        public readonly List<PBConfReward> initSoldier = new List<PBConfReward>();
+        public readonly List<int> skillSet = new List<int>();
     }
 
     public class PBUserLevelConf : Extensible
@@ -688,7 +688,7 @@ namespace config
         public bool equipLevelLimitSpecified;
         public string functionId;
         public bool functionIdSpecified;
-        public List<PBConfReward> levelUpRewards = new List<PBConfReward>();
+        public readonly List<PBConfReward> levelUpRewards = new List<PBConfReward>();
         public int runeCount;
         public bool runeCountSpecified;
         public int goldenTouchBase;
