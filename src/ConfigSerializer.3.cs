@@ -824,7 +824,6 @@ namespace com.zenmera.highlord
     /// </summary>
     private static void ReadInt32List(global::System.Collections.Generic.List<int> list, global::ProtoBuf.ProtoReader source)
     {
-        if (list == null) list = new global::System.Collections.Generic.List<int>();
         if (source.WireType == global::ProtoBuf.WireType.String)
         {
             global::ProtoBuf.SubItemToken __pb_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -846,7 +845,6 @@ namespace com.zenmera.highlord
     /// </summary>
     private static void ReadRewardList(global::System.Collections.Generic.List<config.PBConfReward> list, global::ProtoBuf.ProtoReader source)
     {
-        if (list == null) list = new global::System.Collections.Generic.List<config.PBConfReward>();
         int fieldNumber = source.FieldNumber;
         do {
             global::ProtoBuf.SubItemToken __pb_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
