@@ -11,8 +11,7 @@ namespace com.zenmera.highlord
             // type's layout.
             if (obj.GetType() != typeof (config.PBSkillConf.A))
                     ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (config.PBSkillConf.A), obj.GetType());
-            // The object must implement IExtensible, or this cast throws.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
@@ -32,19 +31,17 @@ namespace com.zenmera.highlord
                 // the caller gets back.
                 if (obj == null)
                 {
-                    config.PBSkillConf.A _fake_local = new config.PBSkillConf.A();
-                    ProtoBuf.ProtoReader.NoteObject((object) _fake_local, reader);
-                    obj = _fake_local;
+                    obj = new config.PBSkillConf.A();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
             // An empty message yields no field headers, so this creates and registers a new A
             // there. Read therefore never returns null, even when passed null.
             if (obj == null)
             {
-                config.PBSkillConf.A _fake_local = new config.PBSkillConf.A();
-                ProtoBuf.ProtoReader.NoteObject((object) _fake_local, reader);
-                obj = _fake_local;
+                obj = new config.PBSkillConf.A();
+                ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -66,7 +63,7 @@ namespace com.zenmera.highlord
             else if (value == config.PBSkillConf.A.PBTargetPriority2.PBTargetPriority2_HighAtk)
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             else
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) value);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
         }
 
         /// <summary>
@@ -108,7 +105,7 @@ namespace com.zenmera.highlord
         {
             if (obj.GetType() != typeof (config.PBSkillConf.B))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (config.PBSkillConf.B), obj.GetType());
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
@@ -122,17 +119,15 @@ namespace com.zenmera.highlord
             {
                 if (obj == null)
                 {
-                    config.PBSkillConf.B _fake_local = new config.PBSkillConf.B();
-                    ProtoBuf.ProtoReader.NoteObject((object) _fake_local, reader);
-                    obj = _fake_local;
+                    obj = new config.PBSkillConf.B();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
             if (obj == null)
             {
-                config.PBSkillConf.B _fake_local = new config.PBSkillConf.B();
-                ProtoBuf.ProtoReader.NoteObject((object) _fake_local, reader);
-                obj = _fake_local;
+                obj = new config.PBSkillConf.B();
+                ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -150,7 +145,7 @@ namespace com.zenmera.highlord
             else if (value == config.PBSkillConf.B.PBBounceType.PBBounceType_NotTarget)
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             else
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) value);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
         }
 
         /// <summary>
@@ -188,7 +183,7 @@ namespace com.zenmera.highlord
         {
             if (obj.GetType() != typeof (config.PBSkillConf.C))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (config.PBSkillConf.C), obj.GetType());
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
@@ -202,17 +197,15 @@ namespace com.zenmera.highlord
             {
                 if (obj == null)
                 {
-                    config.PBSkillConf.C _fake_local = new config.PBSkillConf.C();
-                    ProtoBuf.ProtoReader.NoteObject((object) _fake_local, reader);
-                    obj = _fake_local;
+                    obj = new config.PBSkillConf.C();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
             if (obj == null)
             {
-                config.PBSkillConf.C _fake_local = new config.PBSkillConf.C();
-                ProtoBuf.ProtoReader.NoteObject((object) _fake_local, reader);
-                obj = _fake_local;
+                obj = new config.PBSkillConf.C();
+                ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -232,7 +225,7 @@ namespace com.zenmera.highlord
             else if (value == config.PBSkillConf.C.PBWeaponRepeatType.PBWeaponRepeatType_SelfServe)
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             else
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) value);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
         }
 
         /// <summary>
@@ -293,7 +286,7 @@ namespace com.zenmera.highlord
             else if (value == config.PBSkillConf.PBElementType.PBElementType_Count)
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             else
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) value);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
         }
 
         /// <summary>
@@ -364,7 +357,7 @@ namespace com.zenmera.highlord
             else if (value == config.PBSkillConf.PBTargetPriority.PBTargetPriority_Random)
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             else
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) value);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
         }
 
         /// <summary>
