@@ -12,7 +12,7 @@ namespace com.zenmera.highlord
         public static void Write(global::config.PBSkillEffectConf __pbf__instance, global::ProtoBuf.ProtoWriter writer)
         {
             if (__pbf__instance.GetType() != typeof(global::config.PBSkillEffectConf)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.PBSkillEffectConf), __pbf__instance.GetType()); }
-            ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)__pbf__instance, writer);
+            ProtoWriter.AppendExtensionData(__pbf__instance, writer);
         }
         /// <summary>
         /// Merges fields into the given instance, or into a new one when it is null. Every field goes
@@ -25,17 +25,15 @@ namespace com.zenmera.highlord
             {
                 if( __pbf__instance == null )
                 {
-                    global::config.PBSkillEffectConf __pbf____pbfnull_instance = new global::config.PBSkillEffectConf{};
-                    global::ProtoBuf.ProtoReader.NoteObject(__pbf____pbfnull_instance, reader);
-                    __pbf__instance = __pbf____pbfnull_instance;
+                    __pbf__instance = new global::config.PBSkillEffectConf();
+                    global::ProtoBuf.ProtoReader.NoteObject(__pbf__instance, reader);
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible)__pbf__instance);
+                reader.AppendExtensionData(__pbf__instance);
             }
             if( __pbf__instance == null )
             {
-                global::config.PBSkillEffectConf __pbf____pbfnull_instance = new global::config.PBSkillEffectConf{};
-                global::ProtoBuf.ProtoReader.NoteObject(__pbf____pbfnull_instance, reader);
-                __pbf__instance = __pbf____pbfnull_instance;
+                __pbf__instance = new global::config.PBSkillEffectConf();
+                global::ProtoBuf.ProtoReader.NoteObject(__pbf__instance, reader);
             }
             return __pbf__instance;
         }
@@ -50,7 +48,7 @@ namespace com.zenmera.highlord
             if (__pbf__instance.GetType() != typeof(global::config.PBSkillEffectConf.A)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.PBSkillEffectConf.A), __pbf__instance.GetType()); }
             // Re-emits the fields kept during Read that this serializer has no case for, so they
             // survive a read-then-write round trip unchanged.
-            ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)__pbf__instance, writer);
+            ProtoWriter.AppendExtensionData(__pbf__instance, writer);
         }
         /// <summary>
         /// Merges fields into the given instance. The instance may be null, in which case a new A
@@ -69,16 +67,15 @@ namespace com.zenmera.highlord
                         // The instance is created only when it is first needed, so a null argument
                         // with no fields still reaches the fallback below.
                         if( __pbf__instance == null ) {
-                                global::config.PBSkillEffectConf.A __pbf____pbfnull_instance = new global::config.PBSkillEffectConf.A{};
+                                __pbf__instance = new global::config.PBSkillEffectConf.A();
                                 // Registers the new object with the reader before any field data
                                 // is attached to it.
-                                global::ProtoBuf.ProtoReader.NoteObject(__pbf____pbfnull_instance, reader);
-                                __pbf__instance = __pbf____pbfnull_instance;
+                                global::ProtoBuf.ProtoReader.NoteObject(__pbf__instance, reader);
                         }
                         // Consumes the whole field payload into the instance's extension store.
                         // Without this step the reader would still be in the middle of the field,
                         // and the next ReadFieldHeader would read payload bytes as a header.
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)__pbf__instance);
+                        reader.AppendExtensionData(__pbf__instance);
                         break;
                 }
             }
@@ -86,9 +83,8 @@ namespace com.zenmera.highlord
             // instance, so callers never get null back.
             if( __pbf__instance == null )
             {
-                global::config.PBSkillEffectConf.A __pbf____pbfnull_instance = new global::config.PBSkillEffectConf.A{};
-                global::ProtoBuf.ProtoReader.NoteObject(__pbf____pbfnull_instance, reader);
-                __pbf__instance = __pbf____pbfnull_instance;
+                __pbf__instance = new global::config.PBSkillEffectConf.A();
+                global::ProtoBuf.ProtoReader.NoteObject(__pbf__instance, reader);
             }
             return __pbf__instance;
         }
@@ -102,17 +98,17 @@ namespace com.zenmera.highlord
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if( __pbf__instance == global::config.PBSkillEffectConf.A.PBRegisterTarget.Self )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.A.PBRegisterTarget.Cycle )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.A.PBRegisterTarget.Allies )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             }
             else
             {
@@ -130,17 +126,17 @@ namespace com.zenmera.highlord
             global::config.PBSkillEffectConf.A.PBRegisterTarget result = default(global::config.PBSkillEffectConf.A.PBRegisterTarget);
             // Read as a signed 32-bit varint to match WriteInt32 on the write side.
             int token = reader.ReadInt32();
-            if( token == ((int)0) )
+            if( token == 0 )
             {
                 result = global::config.PBSkillEffectConf.A.PBRegisterTarget.Self;
             }
             else
-            if( token == ((int)1) )
+            if( token == 1 )
             {
                 result = global::config.PBSkillEffectConf.A.PBRegisterTarget.Cycle;
             }
             else
-            if( token == ((int)2) )
+            if( token == 2 )
             {
                 result = global::config.PBSkillEffectConf.A.PBRegisterTarget.Allies;
             }
@@ -161,104 +157,104 @@ namespace com.zenmera.highlord
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if( __pbf__instance == global::config.PBSkillEffectConf.PBModifier.None )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBModifier.Attack )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBModifier.AttackRate )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBModifier.Hp )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)3), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBModifier.HpRate )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)4), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBModifier.Armor )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)5), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBModifier.ArmorRate )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)6), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBModifier.AttackHit )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)7), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBModifier.AttackRange )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)8), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBModifier.AttackSpeed )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)9), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBModifier.Tenacity )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)10), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBModifier.MoveSpeed )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)11), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBModifier.Dodge )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)12), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBModifier.ElementAttackFire )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)13), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBModifier.ElementAttackFrost )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)14), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBModifier.ElementAttackHoly )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)15), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBModifier.ElementAttackNature )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)16), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBModifier.ElementAttackShadow )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)17), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBModifier.ElementAttackStorm )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)18), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBModifier.ElementAttackFire1 )
             {
                 // ElementAttackFire1 has its own number, 19, separate from ElementAttackFire at
                 // 13. The two are distinct values on the wire.
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)19), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
             }
             else
             {
@@ -275,102 +271,102 @@ namespace com.zenmera.highlord
         {
             global::config.PBSkillEffectConf.PBModifier result = default(global::config.PBSkillEffectConf.PBModifier);
             int token = reader.ReadInt32();
-            if( token == ((int)0) )
+            if( token == 0 )
             {
                 result = global::config.PBSkillEffectConf.PBModifier.None;
             }
             else
-            if( token == ((int)1) )
+            if( token == 1 )
             {
                 result = global::config.PBSkillEffectConf.PBModifier.Attack;
             }
             else
-            if( token == ((int)2) )
+            if( token == 2 )
             {
                 result = global::config.PBSkillEffectConf.PBModifier.AttackRate;
             }
             else
-            if( token == ((int)3) )
+            if( token == 3 )
             {
                 result = global::config.PBSkillEffectConf.PBModifier.Hp;
             }
             else
-            if( token == ((int)4) )
+            if( token == 4 )
             {
                 result = global::config.PBSkillEffectConf.PBModifier.HpRate;
             }
             else
-            if( token == ((int)5) )
+            if( token == 5 )
             {
                 result = global::config.PBSkillEffectConf.PBModifier.Armor;
             }
             else
-            if( token == ((int)6) )
+            if( token == 6 )
             {
                 result = global::config.PBSkillEffectConf.PBModifier.ArmorRate;
             }
             else
-            if( token == ((int)7) )
+            if( token == 7 )
             {
                 result = global::config.PBSkillEffectConf.PBModifier.AttackHit;
             }
             else
-            if( token == ((int)8) )
+            if( token == 8 )
             {
                 result = global::config.PBSkillEffectConf.PBModifier.AttackRange;
             }
             else
-            if( token == ((int)9) )
+            if( token == 9 )
             {
                 result = global::config.PBSkillEffectConf.PBModifier.AttackSpeed;
             }
             else
-            if( token == ((int)10) )
+            if( token == 10 )
             {
                 result = global::config.PBSkillEffectConf.PBModifier.Tenacity;
             }
             else
-            if( token == ((int)11) )
+            if( token == 11 )
             {
                 result = global::config.PBSkillEffectConf.PBModifier.MoveSpeed;
             }
             else
-            if( token == ((int)12) )
+            if( token == 12 )
             {
                 result = global::config.PBSkillEffectConf.PBModifier.Dodge;
             }
             else
-            if( token == ((int)13) )
+            if( token == 13 )
             {
                 result = global::config.PBSkillEffectConf.PBModifier.ElementAttackFire;
             }
             else
-            if( token == ((int)14) )
+            if( token == 14 )
             {
                 result = global::config.PBSkillEffectConf.PBModifier.ElementAttackFrost;
             }
             else
-            if( token == ((int)15) )
+            if( token == 15 )
             {
                 result = global::config.PBSkillEffectConf.PBModifier.ElementAttackHoly;
             }
             else
-            if( token == ((int)16) )
+            if( token == 16 )
             {
                 result = global::config.PBSkillEffectConf.PBModifier.ElementAttackNature;
             }
             else
-            if( token == ((int)17) )
+            if( token == 17 )
             {
                 result = global::config.PBSkillEffectConf.PBModifier.ElementAttackShadow;
             }
             else
-            if( token == ((int)18) )
+            if( token == 18 )
             {
                 result = global::config.PBSkillEffectConf.PBModifier.ElementAttackStorm;
             }
             else
-            if( token == ((int)19) )
+            if( token == 19 )
             {
                 result = global::config.PBSkillEffectConf.PBModifier.ElementAttackFire1;
             }
@@ -391,52 +387,52 @@ namespace com.zenmera.highlord
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if( __pbf__instance == global::config.PBSkillEffectConf.PBRegisterMoment.Interval )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBRegisterMoment.Shoot )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBRegisterMoment.Hurt )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBRegisterMoment.Die )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)3), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBRegisterMoment.CancelDie )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)4), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBRegisterMoment.GiveWin )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)5), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBRegisterMoment.GiveLose )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)6), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBRegisterMoment.BattleBegin )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)7), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBRegisterMoment.SpellBegin )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)8), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBRegisterMoment.SpellFinish )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)9), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             }
             else
             {
@@ -453,52 +449,52 @@ namespace com.zenmera.highlord
         {
             global::config.PBSkillEffectConf.PBRegisterMoment result = default(global::config.PBSkillEffectConf.PBRegisterMoment);
             int token = reader.ReadInt32();
-            if( token == ((int)0) )
+            if( token == 0 )
             {
                 result = global::config.PBSkillEffectConf.PBRegisterMoment.Interval;
             }
             else
-            if( token == ((int)1) )
+            if( token == 1 )
             {
                 result = global::config.PBSkillEffectConf.PBRegisterMoment.Shoot;
             }
             else
-            if( token == ((int)2) )
+            if( token == 2 )
             {
                 result = global::config.PBSkillEffectConf.PBRegisterMoment.Hurt;
             }
             else
-            if( token == ((int)3) )
+            if( token == 3 )
             {
                 result = global::config.PBSkillEffectConf.PBRegisterMoment.Die;
             }
             else
-            if( token == ((int)4) )
+            if( token == 4 )
             {
                 result = global::config.PBSkillEffectConf.PBRegisterMoment.CancelDie;
             }
             else
-            if( token == ((int)5) )
+            if( token == 5 )
             {
                 result = global::config.PBSkillEffectConf.PBRegisterMoment.GiveWin;
             }
             else
-            if( token == ((int)6) )
+            if( token == 6 )
             {
                 result = global::config.PBSkillEffectConf.PBRegisterMoment.GiveLose;
             }
             else
-            if( token == ((int)7) )
+            if( token == 7 )
             {
                 result = global::config.PBSkillEffectConf.PBRegisterMoment.BattleBegin;
             }
             else
-            if( token == ((int)8) )
+            if( token == 8 )
             {
                 result = global::config.PBSkillEffectConf.PBRegisterMoment.SpellBegin;
             }
             else
-            if( token == ((int)9) )
+            if( token == 9 )
             {
                 result = global::config.PBSkillEffectConf.PBRegisterMoment.SpellFinish;
             }
@@ -518,57 +514,57 @@ namespace com.zenmera.highlord
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if( __pbf__instance == global::config.PBSkillEffectConf.PBTargetSelector.Owner )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBTargetSelector.SpellTarget )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBTargetSelector.LinkToParent )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBTargetSelector.NearestEnemy )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)3), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBTargetSelector.IndexChoice )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)4), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBTargetSelector.RandomChoice )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)5), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBTargetSelector.AllNonOwners )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)6), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBTargetSelector.EachLine )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)7), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBTargetSelector.Splash )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)8), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBTargetSelector.CircleRangeCenter )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)9), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             }
             else
             if( __pbf__instance == global::config.PBSkillEffectConf.PBTargetSelector.CircleRangeRandom )
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)10), writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             }
             else
             {
@@ -584,57 +580,57 @@ namespace com.zenmera.highlord
         {
             global::config.PBSkillEffectConf.PBTargetSelector result = default(global::config.PBSkillEffectConf.PBTargetSelector);
             int token = reader.ReadInt32();
-            if( token == ((int)0) )
+            if( token == 0 )
             {
                 result = global::config.PBSkillEffectConf.PBTargetSelector.Owner;
             }
             else
-            if( token == ((int)1) )
+            if( token == 1 )
             {
                 result = global::config.PBSkillEffectConf.PBTargetSelector.SpellTarget;
             }
             else
-            if( token == ((int)2) )
+            if( token == 2 )
             {
                 result = global::config.PBSkillEffectConf.PBTargetSelector.LinkToParent;
             }
             else
-            if( token == ((int)3) )
+            if( token == 3 )
             {
                 result = global::config.PBSkillEffectConf.PBTargetSelector.NearestEnemy;
             }
             else
-            if( token == ((int)4) )
+            if( token == 4 )
             {
                 result = global::config.PBSkillEffectConf.PBTargetSelector.IndexChoice;
             }
             else
-            if( token == ((int)5) )
+            if( token == 5 )
             {
                 result = global::config.PBSkillEffectConf.PBTargetSelector.RandomChoice;
             }
             else
-            if( token == ((int)6) )
+            if( token == 6 )
             {
                 result = global::config.PBSkillEffectConf.PBTargetSelector.AllNonOwners;
             }
             else
-            if( token == ((int)7) )
+            if( token == 7 )
             {
                 result = global::config.PBSkillEffectConf.PBTargetSelector.EachLine;
             }
             else
-            if( token == ((int)8) )
+            if( token == 8 )
             {
                 result = global::config.PBSkillEffectConf.PBTargetSelector.Splash;
             }
             else
-            if( token == ((int)9) )
+            if( token == 9 )
             {
                 result = global::config.PBSkillEffectConf.PBTargetSelector.CircleRangeCenter;
             }
             else
-            if( token == ((int)10) )
+            if( token == 10 )
             {
                 result = global::config.PBSkillEffectConf.PBTargetSelector.CircleRangeRandom;
             }
@@ -717,7 +713,7 @@ namespace com.zenmera.highlord
             }
             // Unknown fields kept from a read are appended after the known ones, so they are
             // written back unchanged.
-            ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)__pbf__instance, writer);
+            ProtoWriter.AppendExtensionData(__pbf__instance, writer);
         }
         /// <summary>
         /// Merges fields into the given instance, or into a new one when the argument is null.
@@ -741,13 +737,12 @@ namespace com.zenmera.highlord
                             // after the loop.
                             if( __pbf__instance == null )
                             {
-                                global::config.PBSkillEffectDetailConf __pbf____pbfnull_instance = new global::config.PBSkillEffectDetailConf{};
+                                __pbf__instance = new global::config.PBSkillEffectDetailConf();
                                 // The new object is registered with the reader before any value is
                                 // assigned to it.
-                                global::ProtoBuf.ProtoReader.NoteObject(__pbf____pbfnull_instance, reader);
-                                __pbf__instance = __pbf____pbfnull_instance;
+                                global::ProtoBuf.ProtoReader.NoteObject(__pbf__instance, reader);
                             }
-                            string __pbf__dataItem__startEffectName = (string)reader.ReadString();
+                            string __pbf__dataItem__startEffectName = reader.ReadString();
                             // Guards against a null result so an existing startEffectName is not
                             // cleared. The flag below is still set either way.
                             if( __pbf__dataItem__startEffectName != null)
@@ -767,11 +762,10 @@ namespace com.zenmera.highlord
                         {
                             if( __pbf__instance == null )
                             {
-                                global::config.PBSkillEffectDetailConf __pbf____pbfnull_instance = new global::config.PBSkillEffectDetailConf{};
-                                global::ProtoBuf.ProtoReader.NoteObject(__pbf____pbfnull_instance, reader);
-                                __pbf__instance = __pbf____pbfnull_instance;
+                                __pbf__instance = new global::config.PBSkillEffectDetailConf();
+                                global::ProtoBuf.ProtoReader.NoteObject(__pbf__instance, reader);
                             }
-                            string __pbf__dataItem__boneName = (string)reader.ReadString();
+                            string __pbf__dataItem__boneName = reader.ReadString();
                             if( __pbf__dataItem__boneName != null)
                             {
                                 __pbf__instance.boneName = __pbf__dataItem__boneName;
@@ -784,9 +778,8 @@ namespace com.zenmera.highlord
                         {
                             if( __pbf__instance == null )
                             {
-                                global::config.PBSkillEffectDetailConf __pbf____pbfnull_instance = new global::config.PBSkillEffectDetailConf{};
-                                global::ProtoBuf.ProtoReader.NoteObject(__pbf____pbfnull_instance, reader);
-                                __pbf__instance = __pbf____pbfnull_instance;
+                                __pbf__instance = new global::config.PBSkillEffectDetailConf();
+                                global::ProtoBuf.ProtoReader.NoteObject(__pbf__instance, reader);
                             }
                             // Any non-zero varint reads as true.
                             bool __pbf__dataItem__followPoint = reader.ReadBoolean();
@@ -801,9 +794,8 @@ namespace com.zenmera.highlord
                         {
                             if( __pbf__instance == null )
                             {
-                                global::config.PBSkillEffectDetailConf __pbf____pbfnull_instance = new global::config.PBSkillEffectDetailConf{};
-                                global::ProtoBuf.ProtoReader.NoteObject(__pbf____pbfnull_instance, reader);
-                                __pbf__instance = __pbf____pbfnull_instance;
+                                __pbf__instance = new global::config.PBSkillEffectDetailConf();
+                                global::ProtoBuf.ProtoReader.NoteObject(__pbf__instance, reader);
                             }
                             float __pbf__dataItem__startDelay = reader.ReadSingle();
                             __pbf__instance.startDelay = __pbf__dataItem__startDelay;
@@ -817,9 +809,8 @@ namespace com.zenmera.highlord
                         {
                             if( __pbf__instance == null )
                             {
-                                global::config.PBSkillEffectDetailConf __pbf____pbfnull_instance = new global::config.PBSkillEffectDetailConf{};
-                                global::ProtoBuf.ProtoReader.NoteObject(__pbf____pbfnull_instance, reader);
-                                __pbf__instance = __pbf____pbfnull_instance;
+                                __pbf__instance = new global::config.PBSkillEffectDetailConf();
+                                global::ProtoBuf.ProtoReader.NoteObject(__pbf__instance, reader);
                             }
                             float __pbf__dataItem__survivalTime = reader.ReadSingle();
                             __pbf__instance.survivalTime = __pbf__dataItem__survivalTime;
@@ -831,9 +822,8 @@ namespace com.zenmera.highlord
                         {
                             if( __pbf__instance == null )
                             {
-                                global::config.PBSkillEffectDetailConf __pbf____pbfnull_instance = new global::config.PBSkillEffectDetailConf{};
-                                global::ProtoBuf.ProtoReader.NoteObject(__pbf____pbfnull_instance, reader);
-                                __pbf__instance = __pbf____pbfnull_instance;
+                                __pbf__instance = new global::config.PBSkillEffectDetailConf();
+                                global::ProtoBuf.ProtoReader.NoteObject(__pbf__instance, reader);
                             }
                             float __pbf__dataItem__startPositionX = reader.ReadSingle();
                             __pbf__instance.startPositionX = __pbf__dataItem__startPositionX;
@@ -845,9 +835,8 @@ namespace com.zenmera.highlord
                         {
                             if( __pbf__instance == null )
                             {
-                                global::config.PBSkillEffectDetailConf __pbf____pbfnull_instance = new global::config.PBSkillEffectDetailConf{};
-                                global::ProtoBuf.ProtoReader.NoteObject(__pbf____pbfnull_instance, reader);
-                                __pbf__instance = __pbf____pbfnull_instance;
+                                __pbf__instance = new global::config.PBSkillEffectDetailConf();
+                                global::ProtoBuf.ProtoReader.NoteObject(__pbf__instance, reader);
                             }
                             float __pbf__dataItem__startPositionY = reader.ReadSingle();
                             __pbf__instance.startPositionY = __pbf__dataItem__startPositionY;
@@ -859,9 +848,8 @@ namespace com.zenmera.highlord
                         {
                             if( __pbf__instance == null )
                             {
-                                global::config.PBSkillEffectDetailConf __pbf____pbfnull_instance = new global::config.PBSkillEffectDetailConf{};
-                                global::ProtoBuf.ProtoReader.NoteObject(__pbf____pbfnull_instance, reader);
-                                __pbf__instance = __pbf____pbfnull_instance;
+                                __pbf__instance = new global::config.PBSkillEffectDetailConf();
+                                global::ProtoBuf.ProtoReader.NoteObject(__pbf__instance, reader);
                             }
                             float __pbf__dataItem__startPositionZ = reader.ReadSingle();
                             __pbf__instance.startPositionZ = __pbf__dataItem__startPositionZ;
@@ -870,23 +858,21 @@ namespace com.zenmera.highlord
                         }
                     default:
                         if( __pbf__instance == null ) {
-                                global::config.PBSkillEffectDetailConf __pbf____pbfnull_instance = new global::config.PBSkillEffectDetailConf{};
-                                global::ProtoBuf.ProtoReader.NoteObject(__pbf____pbfnull_instance, reader);
-                                __pbf__instance = __pbf____pbfnull_instance;
+                                __pbf__instance = new global::config.PBSkillEffectDetailConf();
+                                global::ProtoBuf.ProtoReader.NoteObject(__pbf__instance, reader);
                         }
                         // The unknown field's payload is consumed into extension data, which keeps
                         // the reader aligned on the next header and lets Write emit the field
                         // again.
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)__pbf__instance);
+                        reader.AppendExtensionData(__pbf__instance);
                         break;
                 }
             }
             // Empty input still yields a registered instance, so this method never returns null.
             if( __pbf__instance == null )
             {
-                global::config.PBSkillEffectDetailConf __pbf____pbfnull_instance = new global::config.PBSkillEffectDetailConf{};
-                global::ProtoBuf.ProtoReader.NoteObject(__pbf____pbfnull_instance, reader);
-                __pbf__instance = __pbf____pbfnull_instance;
+                __pbf__instance = new global::config.PBSkillEffectDetailConf();
+                global::ProtoBuf.ProtoReader.NoteObject(__pbf__instance, reader);
             }
             return __pbf__instance;
         }
@@ -931,7 +917,7 @@ namespace com.zenmera.highlord
                         // StartSubItem and EndSubItem must pair up around each element. The token
                         // lets the writer fill in that element's length prefix once its body has
                         // been written.
-                        SubItemToken __pbf__token_effect =  global::ProtoBuf.ProtoWriter.StartSubItem((object)__pbf__x__effect, writer);
+                        SubItemToken __pbf__token_effect =  global::ProtoBuf.ProtoWriter.StartSubItem(__pbf__x__effect, writer);
                         // Resolves to the PBSkillEffectConf overload by static type.
                         Write(__pbf__x__effect, writer);
                         global::ProtoBuf.ProtoWriter.EndSubItem(__pbf__token_effect, writer);
@@ -1048,7 +1034,7 @@ namespace com.zenmera.highlord
                 global::ProtoBuf.ProtoWriter.WriteSingle(__pbf__dataItem__field6, writer);
             }
             // Extension data kept from an earlier read is appended last, after all known fields.
-            ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)__pbf__instance, writer);
+            ProtoWriter.AppendExtensionData(__pbf__instance, writer);
         }
     }
 }
