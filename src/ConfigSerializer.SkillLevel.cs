@@ -12,7 +12,6 @@ namespace com.zenmera.highlord
 			/// </summary>
 			public static void Write(config.PBSkillLevelCost obj, ProtoWriter writer)
 		{
-			var typedObj = ((config.PBSkillLevelCost)(((object)(obj))));
 			// Only an exact type match is written. A subclass instance is rejected rather than
 			// written as the base type. A null obj throws here, because GetType is called on it.
 			if (obj.GetType() != typeof(config.PBSkillLevelCost))
@@ -20,23 +19,21 @@ namespace com.zenmera.highlord
 			// The Specified flag decides whether the field is present, not the value. An id of 0
 			// with the flag set is still written. An unset id is left out, so a reader sees it as
 			// absent.
-			if (typedObj.idSpecified)
+			if (obj.idSpecified)
 			{
-				var __value = (int)(typedObj.id);
+				var __value = obj.id;
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				// This is an int32 varint. An id of 1 takes one byte, while any negative id takes
 				// ten bytes on the wire.
 				ProtoWriter.WriteInt32(__value, writer);
 			}
-			var __tmp0 = (typedObj.costGold);
+			var __tmp0 = obj.costGold;
 			// A null list and an empty list both write nothing, so a reader cannot tell them
 			// apart.
 			if (__tmp0 != null)
 			{
-				var __list0 = (global::System.Collections.Generic.List<int>)__tmp0;
-				foreach (int __item0 in __list0)
+				foreach (int __value in __tmp0)
 				{
-					var __value = (int)(__item0);
 					// This is the unpacked repeated form: every element gets its own header, so
 					// [5, 7] becomes header, 5, header, 7. The matching Read accepts both this
 					// form and the packed form.
@@ -44,31 +41,27 @@ namespace com.zenmera.highlord
 					ProtoWriter.WriteInt32(__value, writer);
 				}
 			}
-			var __tmp1 = (typedObj.costItemCount);
+			var __tmp1 = obj.costItemCount;
 			if (__tmp1 != null)
 			{
-				var __list1 = (global::System.Collections.Generic.List<int>)__tmp1;
-				foreach (int __item1 in __list1)
+				foreach (int __value in __tmp1)
 				{
-					var __value = (int)(__item1);
 					ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 					ProtoWriter.WriteInt32(__value, writer);
 				}
 			}
-			var __tmp2 = (typedObj.heroLevel);
+			var __tmp2 = obj.heroLevel;
 			if (__tmp2 != null)
 			{
-				var __list2 = (global::System.Collections.Generic.List<int>)__tmp2;
-				foreach (int __item2 in __list2)
+				foreach (int __value in __tmp2)
 				{
-					var __value = (int)(__item2);
 					ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 					ProtoWriter.WriteInt32(__value, writer);
 				}
 			}
 			// Kept unknown fields are appended after the known ones, so they survive a
 			// read-then-write round trip.
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(typedObj), writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	
 		/// <summary>
@@ -90,13 +83,13 @@ namespace com.zenmera.highlord
 					if (obj == null)
 						ProtoReader.NoteObject(obj = new config.PBSkillLevelCost(), reader);
 					// If field 1 appears more than once, the last value wins.
-					obj.id = (int)reader.ReadInt32();
+					obj.id = reader.ReadInt32();
 					obj.idSpecified = true;
 					continue;
 					
 				case 2:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelCost(), reader);
-					var parent2 = (global::System.Collections.Generic.List<int>)(obj.costGold);
+					var parent2 = obj.costGold;
 					if (parent2 == null)
 					{
 						parent2 = new global::System.Collections.Generic.List<int>();
@@ -130,7 +123,7 @@ namespace com.zenmera.highlord
 					
 				case 3:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelCost(), reader);
-					var parent3 = (global::System.Collections.Generic.List<int>)(obj.costItemCount);
+					var parent3 = obj.costItemCount;
 					if (parent3 == null)
 					{
 						parent3 = new global::System.Collections.Generic.List<int>();
@@ -157,7 +150,7 @@ namespace com.zenmera.highlord
 					
 				case 4:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelCost(), reader);
-					var parent4 = (global::System.Collections.Generic.List<int>)(obj.heroLevel);
+					var parent4 = obj.heroLevel;
 					if (parent4 == null)
 					{
 						parent4 = new global::System.Collections.Generic.List<int>();
@@ -187,7 +180,7 @@ namespace com.zenmera.highlord
 				// case ends with continue. The raw field is stored in the object's extension data
 				// instead of being dropped.
 				if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelCost(), reader);
-				reader.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+				reader.AppendExtensionData(obj);
 			}
 			// Input with no fields still yields a new, empty instance, never null.
 			if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelCost(), reader);
@@ -210,21 +203,21 @@ namespace com.zenmera.highlord
 				
 				case 1:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-					float __fieldValue1_0 = (float)reader.ReadSingle();
+					float __fieldValue1_0 = reader.ReadSingle();
 					obj.initialCD = __fieldValue1_0;
 					obj.initialCDSpecified = true;
 					continue;
 				
 				case 2:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-					int __fieldValue2_1 = (int)reader.ReadInt32();
+					int __fieldValue2_1 = reader.ReadInt32();
 					obj.extraShoot_X10000 = __fieldValue2_1;
 					obj.extraShoot_X10000Specified = true;
 					continue;
 				
 				case 3:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-					var parent3 = (global::System.Collections.Generic.List<config.PBSkillEffectConf>)(obj.effects);
+					var parent3 = obj.effects;
 					if (parent3 == null)
 					{
 						parent3 = new global::System.Collections.Generic.List<config.PBSkillEffectConf>();
@@ -247,91 +240,91 @@ namespace com.zenmera.highlord
 	
 				case 4:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-					int __fieldValue4_2 = (int)reader.ReadInt32();
+					int __fieldValue4_2 = reader.ReadInt32();
 					obj.attackRate_X10000 = __fieldValue4_2;
 					obj.attackRate_X10000Specified = true;
 					continue;
 				
 				case 5:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-					int __fieldValue5_3 = (int)reader.ReadInt32();
+					int __fieldValue5_3 = reader.ReadInt32();
 					obj.apRate_X10000 = __fieldValue5_3;
 					obj.apRate_X10000Specified = true;
 					continue;
 				
 				case 6:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-					int __fieldValue6_4 = (int)reader.ReadInt32();
+					int __fieldValue6_4 = reader.ReadInt32();
 					obj.extraDamageInt = __fieldValue6_4;
 					obj.extraDamageIntSpecified = true;
 					continue;
 				
 				case 7:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-					int __fieldValue7_5 = (int)reader.ReadInt32();
+					int __fieldValue7_5 = reader.ReadInt32();
 					obj.autoSpellType = __fieldValue7_5;
 					obj.autoSpellTypeSpecified = true;
 					continue;
 				
 				case 8:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-					int __fieldValue8_6 = (int)reader.ReadInt32();
+					int __fieldValue8_6 = reader.ReadInt32();
 					obj.autoSpellLevel = __fieldValue8_6;
 					obj.autoSpellLevelSpecified = true;
 					continue;
 				
 				case 9:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-					float __fieldValue9_7 = (float)reader.ReadSingle();
+					float __fieldValue9_7 = reader.ReadSingle();
 					obj.autoSpellDuration = __fieldValue9_7;
 					obj.autoSpellDurationSpecified = true;
 					continue;
 				
 				case 10:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-					float __fieldValue10_8 = (float)reader.ReadSingle();
+					float __fieldValue10_8 = reader.ReadSingle();
 					obj.autoSpellDelay = __fieldValue10_8;
 					obj.autoSpellDelaySpecified = true;
 					continue;
 				
 				case 11:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-					int __fieldValue11_9 = (int)reader.ReadInt32();
+					int __fieldValue11_9 = reader.ReadInt32();
 					obj.field0Int = __fieldValue11_9;
 					obj.field0IntSpecified = true;
 					continue;
 				
 				case 12:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-					int __fieldValue12_10 = (int)reader.ReadInt32();
+					int __fieldValue12_10 = reader.ReadInt32();
 					obj.field1Int = __fieldValue12_10;
 					obj.field1IntSpecified = true;
 					continue;
 				
 				case 13:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-					int __fieldValue13_11 = (int)reader.ReadInt32();
+					int __fieldValue13_11 = reader.ReadInt32();
 					obj.field2Int = __fieldValue13_11;
 					obj.field2IntSpecified = true;
 					continue;
 				
 				case 14:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-					float __fieldValue14_12 = (float)reader.ReadSingle();
+					float __fieldValue14_12 = reader.ReadSingle();
 					obj.field0 = __fieldValue14_12;
 					obj.field0Specified = true;
 					continue;
 				
 				case 15:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-					float __fieldValue15_13 = (float)reader.ReadSingle();
+					float __fieldValue15_13 = reader.ReadSingle();
 					obj.field1 = __fieldValue15_13;
 					obj.field1Specified = true;
 					continue;
 				
 				case 16:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-					float __fieldValue16_14 = (float)reader.ReadSingle();
+					float __fieldValue16_14 = reader.ReadSingle();
 					obj.field2 = __fieldValue16_14;
 					obj.field2Specified = true;
 					continue;
@@ -340,35 +333,35 @@ namespace com.zenmera.highlord
 				// 5 = 261, a two-byte varint. Field 15 gives 125, which fits in one byte.
 				case 32:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-					float __fieldValue32_15 = (float)reader.ReadSingle();
+					float __fieldValue32_15 = reader.ReadSingle();
 					obj.field3 = __fieldValue32_15;
 					obj.field3Specified = true;
 					continue;
 				
 				case 33:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-					float __fieldValue33_16 = (float)reader.ReadSingle();
+					float __fieldValue33_16 = reader.ReadSingle();
 					obj.field4 = __fieldValue33_16;
 					obj.field4Specified = true;
 					continue;
 				
 				case 34:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-					float __fieldValue34_17 = (float)reader.ReadSingle();
+					float __fieldValue34_17 = reader.ReadSingle();
 					obj.field5 = __fieldValue34_17;
 					obj.field5Specified = true;
 					continue;
 				
 				case 35:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-					float __fieldValue35_18 = (float)reader.ReadSingle();
+					float __fieldValue35_18 = reader.ReadSingle();
 					obj.field6 = __fieldValue35_18;
 					obj.field6Specified = true;
 					continue;
 						
 				}
 				if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
-				reader.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+				reader.AppendExtensionData(obj);
 			}
 			if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillLevelConf(), reader);
 			return obj;
@@ -380,49 +373,42 @@ namespace com.zenmera.highlord
 		/// </summary>
 		public static void Write(config.PBSkillNewLevelCost obj, ProtoWriter writer)
 		{
-			var typedObj = ((config.PBSkillNewLevelCost)(((object)(obj))));
 			if (obj.GetType() != typeof(config.PBSkillNewLevelCost))
 				TypeModel.ThrowUnexpectedSubtype(typeof(config.PBSkillNewLevelCost), obj.GetType());
-			if (typedObj.levelUpTypeSpecified)
+			if (obj.levelUpTypeSpecified)
 			{
-				var __value = (int)(typedObj.levelUpType);
+				var __value = obj.levelUpType;
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(__value, writer);
 			}
-			var __tmp1 = (typedObj.costGold);
+			var __tmp1 = obj.costGold;
 			if (__tmp1 != null)
 			{
-				var __list1 = (global::System.Collections.Generic.List<int>)__tmp1;
-				foreach (int __item1 in __list1)
+				foreach (int __value in __tmp1)
 				{
-					var __value = (int)(__item1);
 					ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 					ProtoWriter.WriteInt32(__value, writer);
 				}
 			}
-			var __tmp2 = (typedObj.costItemCount);
+			var __tmp2 = obj.costItemCount;
 			if (__tmp2 != null)
 			{
-				var __list2 = (global::System.Collections.Generic.List<int>)__tmp2;
-				foreach (int __item2 in __list2)
+				foreach (int __value in __tmp2)
 				{
-					var __value = (int)(__item2);
 					ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 					ProtoWriter.WriteInt32(__value, writer);
 				}
 			}
-			var __tmp3 = (typedObj.powerScore);
+			var __tmp3 = obj.powerScore;
 			if (__tmp3 != null)
 			{
-				var __list3 = (global::System.Collections.Generic.List<int>)__tmp3;
-				foreach (int __item3 in __list3)
+				foreach (int __value in __tmp3)
 				{
-					var __value = (int)(__item3);
 					ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 					ProtoWriter.WriteInt32(__value, writer);
 				}
 			}
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(typedObj), writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	
 		/// <summary>
@@ -441,7 +427,7 @@ namespace com.zenmera.highlord
 				{
 				
 				case 1:
-					obj.levelUpType = (int)reader.ReadInt32();
+					obj.levelUpType = reader.ReadInt32();
 					obj.levelUpTypeSpecified = true;
 					continue;
 					
@@ -458,7 +444,7 @@ namespace com.zenmera.highlord
 					continue;
 						
 				}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+				reader.AppendExtensionData(obj);
 			}
 			if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelCost(), reader);
 			return obj;
@@ -470,16 +456,13 @@ namespace com.zenmera.highlord
 		/// </summary>
 		public static void Write(config.PBSkillNewLevelConf obj, ProtoWriter writer)
 		{
-			var typedObj = ((config.PBSkillNewLevelConf)(((object)(obj))));
 			if (obj.GetType() != typeof(config.PBSkillNewLevelConf))
 				TypeModel.ThrowUnexpectedSubtype(typeof(config.PBSkillNewLevelConf), obj.GetType());
-			var __tmp0 = (typedObj.effects);
+			var __tmp0 = obj.effects;
 			if (__tmp0 != null)
 			{
-				var __list0 = (global::System.Collections.Generic.List<config.PBSkillEffectConf>)__tmp0;
-				foreach (config.PBSkillEffectConf __item0 in __list0)
+				foreach (config.PBSkillEffectConf __value in __tmp0)
 				{
-					var __value = (config.PBSkillEffectConf)(__item0);
 					// The header uses the length-delimited wire type. StartSubItem reserves room
 					// for the length, the PBSkillEffectConf overload of Write fills the body, and
 					// EndSubItem records the final length. The two calls must stay paired around
@@ -490,117 +473,117 @@ namespace com.zenmera.highlord
 					ProtoWriter.EndSubItem(__token0, writer);
 				}
 			}
-			if (typedObj.needUserLevelSpecified)
+			if (obj.needUserLevelSpecified)
 			{
-				var __value = (int)(typedObj.needUserLevel);
+				var __value = obj.needUserLevel;
 				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(__value, writer);
 			}
-			if (typedObj.maxLevelRangeSpecified)
+			if (obj.maxLevelRangeSpecified)
 			{
 				// maxLevelRange is the only unsigned field. It is written with WriteUInt32, and
 				// the reader's case 3 uses ReadUInt32. That pairing lets values above
 				// int.MaxValue, such as 3000000000, round-trip as a five-byte varint. Changing one
 				// side alone would change what the other side decodes.
-				var __value = (uint)(typedObj.maxLevelRange);
+				var __value = obj.maxLevelRange;
 				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(__value, writer);
 			}
-			if (typedObj.levelUpTypeSpecified)
+			if (obj.levelUpTypeSpecified)
 			{
-				var __value = (int)(typedObj.levelUpType);
+				var __value = obj.levelUpType;
 				ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(__value, writer);
 			}
-			if (typedObj.attackRate_X10000Specified)
+			if (obj.attackRate_X10000Specified)
 			{
-				var __value = (int)(typedObj.attackRate_X10000);
+				var __value = obj.attackRate_X10000;
 				ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(__value, writer);
 			}
-			if (typedObj.apRate_X10000Specified)
+			if (obj.apRate_X10000Specified)
 			{
-				var __value = (int)(typedObj.apRate_X10000);
+				var __value = obj.apRate_X10000;
 				ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(__value, writer);
 			}
-			if (typedObj.extraDamageSpecified)
+			if (obj.extraDamageSpecified)
 			{
-				var __value = (int)(typedObj.extraDamage);
+				var __value = obj.extraDamage;
 				ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(__value, writer);
 			}
-			if (typedObj.extraDamageGrowthSpecified)
+			if (obj.extraDamageGrowthSpecified)
 			{
-				var __value = (int)(typedObj.extraDamageGrowth);
+				var __value = obj.extraDamageGrowth;
 				ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(__value, writer);
 			}
-			if (typedObj.extraShootBase_X10000Specified)
+			if (obj.extraShootBase_X10000Specified)
 			{
-				var __value = (int)(typedObj.extraShootBase_X10000);
+				var __value = obj.extraShootBase_X10000;
 				ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(__value, writer);
 			}
-			if (typedObj.extraShootGrowth_X10000Specified)
+			if (obj.extraShootGrowth_X10000Specified)
 			{
-				var __value = (int)(typedObj.extraShootGrowth_X10000);
+				var __value = obj.extraShootGrowth_X10000;
 				ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(__value, writer);
 			}
-			if (typedObj.lvBaseValue1Specified)
+			if (obj.lvBaseValue1Specified)
 			{
-				var __value = (float)(typedObj.lvBaseValue1);
+				var __value = obj.lvBaseValue1;
 				// Fixed32 always takes four bytes, whatever the value. 0.5 costs as much as
 				// 1000000.5.
 				ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Fixed32, writer);
 				ProtoWriter.WriteSingle(__value, writer);
 			}
-			if (typedObj.lvGrowthValue1Specified)
+			if (obj.lvGrowthValue1Specified)
 			{
-				var __value = (float)(typedObj.lvGrowthValue1);
+				var __value = obj.lvGrowthValue1;
 				ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Fixed32, writer);
 				ProtoWriter.WriteSingle(__value, writer);
 			}
-			if (typedObj.lvBaseValue2Specified)
+			if (obj.lvBaseValue2Specified)
 			{
-				var __value = (float)(typedObj.lvBaseValue2);
+				var __value = obj.lvBaseValue2;
 				ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Fixed32, writer);
 				ProtoWriter.WriteSingle(__value, writer);
 			}
-			if (typedObj.lvGrowthValue2Specified)
+			if (obj.lvGrowthValue2Specified)
 			{
-				var __value = (float)(typedObj.lvGrowthValue2);
+				var __value = obj.lvGrowthValue2;
 				ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Fixed32, writer);
 				ProtoWriter.WriteSingle(__value, writer);
 			}
-			if (typedObj.lvBaseValue3Specified)
+			if (obj.lvBaseValue3Specified)
 			{
-				var __value = (float)(typedObj.lvBaseValue3);
+				var __value = obj.lvBaseValue3;
 				ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Fixed32, writer);
 				ProtoWriter.WriteSingle(__value, writer);
 			}
-			if (typedObj.lvGrowthValue3Specified)
+			if (obj.lvGrowthValue3Specified)
 			{
-				var __value = (float)(typedObj.lvGrowthValue3);
+				var __value = obj.lvGrowthValue3;
 				// For fields 16 to 18 the tag itself takes two bytes: (16 << 3) | 5 = 133, which
 				// is above the one-byte limit of 127.
 				ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Fixed32, writer);
 				ProtoWriter.WriteSingle(__value, writer);
 			}
-			if (typedObj.lvBaseValue4Specified)
+			if (obj.lvBaseValue4Specified)
 			{
-				var __value = (float)(typedObj.lvBaseValue4);
+				var __value = obj.lvBaseValue4;
 				ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Fixed32, writer);
 				ProtoWriter.WriteSingle(__value, writer);
 			}
-			if (typedObj.lvGrowthValue4Specified)
+			if (obj.lvGrowthValue4Specified)
 			{
-				var __value = (float)(typedObj.lvGrowthValue4);
+				var __value = obj.lvGrowthValue4;
 				ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Fixed32, writer);
 				ProtoWriter.WriteSingle(__value, writer);
 			}
-			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(typedObj), writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	
 		/// <summary>
@@ -619,7 +602,7 @@ namespace com.zenmera.highlord
 				
 				case 1:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelConf(), reader);
-					var parent1 = (global::System.Collections.Generic.List<config.PBSkillEffectConf>)(obj.effects);
+					var parent1 = obj.effects;
 					if (parent1 == null)
 					{
 						parent1 = new global::System.Collections.Generic.List<config.PBSkillEffectConf>();
@@ -639,7 +622,7 @@ namespace com.zenmera.highlord
 	
 				case 2:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelConf(), reader);
-					int __fieldValue2_2 = (int)reader.ReadInt32();
+					int __fieldValue2_2 = reader.ReadInt32();
 					obj.needUserLevel = __fieldValue2_2;
 					obj.needUserLevelSpecified = true;
 					continue;
@@ -647,112 +630,112 @@ namespace com.zenmera.highlord
 				case 3:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelConf(), reader);
 					// This must stay ReadUInt32 to match the writer's WriteUInt32 for field 3.
-					uint __fieldValue3_3 = (uint)reader.ReadUInt32();
+					uint __fieldValue3_3 = reader.ReadUInt32();
 					obj.maxLevelRange = __fieldValue3_3;
 					obj.maxLevelRangeSpecified = true;
 					continue;
 				
 				case 4:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelConf(), reader);
-					int __fieldValue4_4 = (int)reader.ReadInt32();
+					int __fieldValue4_4 = reader.ReadInt32();
 					obj.levelUpType = __fieldValue4_4;
 					obj.levelUpTypeSpecified = true;
 					continue;
 				
 				case 5:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelConf(), reader);
-					int __fieldValue5_5 = (int)reader.ReadInt32();
+					int __fieldValue5_5 = reader.ReadInt32();
 					obj.attackRate_X10000 = __fieldValue5_5;
 					obj.attackRate_X10000Specified = true;
 					continue;
 				
 				case 6:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelConf(), reader);
-					int __fieldValue6_6 = (int)reader.ReadInt32();
+					int __fieldValue6_6 = reader.ReadInt32();
 					obj.apRate_X10000 = __fieldValue6_6;
 					obj.apRate_X10000Specified = true;
 					continue;
 				
 				case 7:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelConf(), reader);
-					int __fieldValue7_7 = (int)reader.ReadInt32();
+					int __fieldValue7_7 = reader.ReadInt32();
 					obj.extraDamage = __fieldValue7_7;
 					obj.extraDamageSpecified = true;
 					continue;
 				
 				case 8:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelConf(), reader);
-					int __fieldValue8_8 = (int)reader.ReadInt32();
+					int __fieldValue8_8 = reader.ReadInt32();
 					obj.extraDamageGrowth = __fieldValue8_8;
 					obj.extraDamageGrowthSpecified = true;
 					continue;
 				
 				case 9:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelConf(), reader);
-					int __fieldValue9_9 = (int)reader.ReadInt32();
+					int __fieldValue9_9 = reader.ReadInt32();
 					obj.extraShootBase_X10000 = __fieldValue9_9;
 					obj.extraShootBase_X10000Specified = true;
 					continue;
 				
 				case 10:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelConf(), reader);
-					int __fieldValue10_10 = (int)reader.ReadInt32();
+					int __fieldValue10_10 = reader.ReadInt32();
 					obj.extraShootGrowth_X10000 = __fieldValue10_10;
 					obj.extraShootGrowth_X10000Specified = true;
 					continue;
 				
 				case 11:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelConf(), reader);
-					float __fieldValue11_11 = (float)reader.ReadSingle();
+					float __fieldValue11_11 = reader.ReadSingle();
 					obj.lvBaseValue1 = __fieldValue11_11;
 					obj.lvBaseValue1Specified = true;
 					continue;
 				
 				case 12:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelConf(), reader);
-					float __fieldValue12_12 = (float)reader.ReadSingle();
+					float __fieldValue12_12 = reader.ReadSingle();
 					obj.lvGrowthValue1 = __fieldValue12_12;
 					obj.lvGrowthValue1Specified = true;
 					continue;
 				
 				case 13:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelConf(), reader);
-					float __fieldValue13_13 = (float)reader.ReadSingle();
+					float __fieldValue13_13 = reader.ReadSingle();
 					obj.lvBaseValue2 = __fieldValue13_13;
 					obj.lvBaseValue2Specified = true;
 					continue;
 				
 				case 14:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelConf(), reader);
-					float __fieldValue14_14 = (float)reader.ReadSingle();
+					float __fieldValue14_14 = reader.ReadSingle();
 					obj.lvGrowthValue2 = __fieldValue14_14;
 					obj.lvGrowthValue2Specified = true;
 					continue;
 				
 				case 15:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelConf(), reader);
-					float __fieldValue15_15 = (float)reader.ReadSingle();
+					float __fieldValue15_15 = reader.ReadSingle();
 					obj.lvBaseValue3 = __fieldValue15_15;
 					obj.lvBaseValue3Specified = true;
 					continue;
 				
 				case 16:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelConf(), reader);
-					float __fieldValue16_16 = (float)reader.ReadSingle();
+					float __fieldValue16_16 = reader.ReadSingle();
 					obj.lvGrowthValue3 = __fieldValue16_16;
 					obj.lvGrowthValue3Specified = true;
 					continue;
 				
 				case 17:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelConf(), reader);
-					float __fieldValue17_17 = (float)reader.ReadSingle();
+					float __fieldValue17_17 = reader.ReadSingle();
 					obj.lvBaseValue4 = __fieldValue17_17;
 					obj.lvBaseValue4Specified = true;
 					continue;
 				
 				case 18:
 					if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelConf(), reader);
-					float __fieldValue18_18 = (float)reader.ReadSingle();
+					float __fieldValue18_18 = reader.ReadSingle();
 					obj.lvGrowthValue4 = __fieldValue18_18;
 					obj.lvGrowthValue4Specified = true;
 					continue;
@@ -761,7 +744,7 @@ namespace com.zenmera.highlord
 				// Unknown field numbers, including any above 18, are kept as extension data and
 				// written back after the known fields.
 				if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelConf(), reader);
-				reader.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+				reader.AppendExtensionData(obj);
 			}
 			if (obj == null) ProtoReader.NoteObject(obj = new config.PBSkillNewLevelConf(), reader);
 			return obj;
