@@ -76,8 +76,7 @@ namespace com.zenmera.highlord
         // null list and an empty list both produce no bytes.
         if (__pb__this.levelConfs != null)
         {
-      global::System.Collections.Generic.IEnumerable<config.PBRaidLevelConf> tmp =__pb__this.levelConfs;
-        foreach (config.PBRaidLevelConf subitem in tmp)
+        foreach (config.PBRaidLevelConf subitem in __pb__this.levelConfs)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
 
@@ -318,17 +317,17 @@ namespace com.zenmera.highlord
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                                                 if (config.PBRaidConf.PBRaidType.Scene == __pb__this)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                                 }
         else
                     if (config.PBRaidConf.PBRaidType.Shop == __pb__this)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                                 }
         else
                     if (config.PBRaidConf.PBRaidType.Battle == __pb__this)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                                 }
         else
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __pb__this);
@@ -344,15 +343,15 @@ namespace com.zenmera.highlord
 
 
       int num = source.ReadInt32();
-                        if ((int)1==num)
+                        if (1==num)
         {
             value = config.PBRaidConf.PBRaidType.Scene;
                     }
-    else            if ((int)2==num)
+    else            if (2==num)
         {
             value = config.PBRaidConf.PBRaidType.Shop;
                     }
-    else            if ((int)3==num)
+    else            if (3==num)
         {
             value = config.PBRaidConf.PBRaidType.Battle;
                     }
@@ -385,8 +384,7 @@ namespace com.zenmera.highlord
         // takes 10 bytes, because int32 varints are sign-extended to 64 bits.
         if (__pb__this.constrainData != null)
         {
-      global::System.Collections.Generic.IEnumerable<int> tmp =__pb__this.constrainData;
-        foreach (int val in tmp)
+        foreach (int val in __pb__this.constrainData)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 
@@ -397,8 +395,7 @@ namespace com.zenmera.highlord
 
         if (__pb__this.rewardInfo != null)
         {
-      global::System.Collections.Generic.IEnumerable<int> tmp =__pb__this.rewardInfo;
-        foreach (int val in tmp)
+        foreach (int val in __pb__this.rewardInfo)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 
@@ -453,8 +450,7 @@ namespace com.zenmera.highlord
         // token pairing as the levels in PBRaidConf.
         if (__pb__this.reward != null)
         {
-      global::System.Collections.Generic.IEnumerable<config.PBConfReward> tmp =__pb__this.reward;
-        foreach (config.PBConfReward subitem in tmp)
+        foreach (config.PBConfReward subitem in __pb__this.reward)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
 
@@ -510,8 +506,7 @@ namespace com.zenmera.highlord
 
         if (__pb__this.fogColors != null)
         {
-      global::System.Collections.Generic.IEnumerable<int> tmp =__pb__this.fogColors;
-        foreach (int val in tmp)
+        foreach (int val in __pb__this.fogColors)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
 
@@ -534,8 +529,7 @@ namespace com.zenmera.highlord
 
         if (__pb__this.sceneLights != null)
         {
-      global::System.Collections.Generic.IEnumerable<int> tmp =__pb__this.sceneLights;
-        foreach (int val in tmp)
+        foreach (int val in __pb__this.sceneLights)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
 
@@ -580,8 +574,7 @@ namespace com.zenmera.highlord
         // 35 header.
         if (__pb__this.showNpc != null)
         {
-      global::System.Collections.Generic.IEnumerable<int> tmp =__pb__this.showNpc;
-        foreach (int val in tmp)
+        foreach (int val in __pb__this.showNpc)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, dest);
 
@@ -592,8 +585,7 @@ namespace com.zenmera.highlord
 
         if (__pb__this.opponentInfo != null)
         {
-      global::System.Collections.Generic.IEnumerable<int> tmp =__pb__this.opponentInfo;
-        foreach (int val in tmp)
+        foreach (int val in __pb__this.opponentInfo)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Variant, dest);
 
