@@ -300,8 +300,7 @@ namespace com.zenmera.highlord {
               List<config.PBConfReward> list = value.rewards;
               if(list != null)
               {
-                  List<config.PBConfReward> tmpvalues = list;
-                  foreach(config.PBConfReward tmpvalue in tmpvalues)
+                  foreach(config.PBConfReward tmpvalue in list)
                   {
                       // Each reward gets its own header and length prefix. Three rewards produce
                       // three field-5 entries, not one packed block.
@@ -455,9 +454,8 @@ namespace com.zenmera.highlord {
               List<int> list = value.showNpc;
               if(list != null)
               {
-                  List<int> tmpvalues = list;
                   // Order is preserved. [5, 7] writes field 2 = 5, then field 2 = 7.
-                  foreach(int tmpvalue in tmpvalues)
+                  foreach(int tmpvalue in list)
                   {
                       ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                       ProtoBuf.ProtoWriter.WriteInt32(tmpvalue, dest);
@@ -573,8 +571,7 @@ namespace com.zenmera.highlord {
               List<config.PBConfReward> list = value.rewards;
               if(list != null)
               {
-                  List<config.PBConfReward> tmpvalues = list;
-                  foreach(config.PBConfReward tmpvalue in tmpvalues)
+                  foreach(config.PBConfReward tmpvalue in list)
                   {
                       ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                       ProtoBuf.SubItemToken tmpToken = ProtoBuf.ProtoWriter.StartSubItem(tmpvalue, dest);
@@ -683,8 +680,7 @@ namespace com.zenmera.highlord {
               List<config.PBConfReward> list = value.rewards;
               if(list != null)
               {
-                  List<config.PBConfReward> tmpvalues = list;
-                  foreach(config.PBConfReward tmpvalue in tmpvalues)
+                  foreach(config.PBConfReward tmpvalue in list)
                   {
                       ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                       ProtoBuf.SubItemToken tmpToken = ProtoBuf.ProtoWriter.StartSubItem(tmpvalue, dest);
