@@ -7,7 +7,7 @@ using config;
 using ProtoBuf;
 using Xunit;
 
-// One round trip per config job through new ConfigSerializer(), as a caller uses it. Each value
+// One round trip per config type through new ConfigSerializer(), as a caller uses it. Each value
 // leaves at least one Specified flag unset, which the comparison checks stays unset.
 public class RoundTripTests
 {

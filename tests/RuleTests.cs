@@ -5,7 +5,7 @@ using config;
 using ProtoBuf;
 using Xunit;
 
-// The rules that every job rests on, through new ConfigSerializer().
+// The rules that every Write and Read rests on, through new ConfigSerializer().
 public class RuleTests
 {
     private readonly ConfigSerializer model = new ConfigSerializer();
